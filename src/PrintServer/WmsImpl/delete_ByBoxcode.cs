@@ -1,0 +1,7 @@
+namespace PrintServer.WmsImpl
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void delete_ByBoxcodeCompletedEventHandler(
+      object sender,
+      delete_ByBoxcodeCompletedEventArgs e);
+}

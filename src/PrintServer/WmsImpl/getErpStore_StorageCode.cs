@@ -1,0 +1,7 @@
+namespace PrintServer.WmsImpl
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void getErpStore_StorageCodeCompletedEventHandler(
+      object sender,
+      getErpStore_StorageCodeCompletedEventArgs e);
+}

@@ -1,0 +1,9 @@
+namespace PrintUtils;
+
+public class Style
+{
+    public string? border;
+    public string? margin;
+    public string? padding;
+    public string? color;
+}
