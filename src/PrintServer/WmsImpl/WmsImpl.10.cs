@@ -14,8 +14,8 @@ namespace PrintServer.WmsImpl {
         public event getStockCompletedEventHandler getStockCompleted {
             // The += on the field is not atomic, so subscribing from two threads at once can lose
             // a handler; subscribe from one thread, such as the form's UI thread.
-            add { mo += value; }
-            remove { mo -= value; }
+            add { getStockCompletedHandler += value; }
+            remove { getStockCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -23,58 +23,58 @@ namespace PrintServer.WmsImpl {
         /// the last one is removed, so anything raising the event must check for null first.
         /// </summary>
         public event getStockAllCompletedEventHandler getStockAllCompleted {
-            add { mp += value; }
-            remove { mp -= value; }
+            add { getStockAllCompletedHandler += value; }
+            remove { getStockAllCompletedHandler -= value; }
         }
         
         public event CheckPalletOnStorageCodeCompletedEventHandler CheckPalletOnStorageCodeCompleted {
-            add { mq += value; }
-            remove { mq -= value; }
+            add { CheckPalletOnStorageCodeCompletedHandler += value; }
+            remove { CheckPalletOnStorageCodeCompletedHandler -= value; }
         }
         
         public event Apply_ABC_OneCompletedEventHandler Apply_ABC_OneCompleted {
-            add { mr += value; }
-            remove { mr -= value; }
+            add { Apply_ABC_OneCompletedHandler += value; }
+            remove { Apply_ABC_OneCompletedHandler -= value; }
         }
         
         public event Apply_ABC_ALLCompletedEventHandler Apply_ABC_ALLCompleted {
-            add { ms += value; }
-            remove { ms -= value; }
+            add { Apply_ABC_ALLCompletedHandler += value; }
+            remove { Apply_ABC_ALLCompletedHandler -= value; }
         }
         
         public event getSm_StrategyInfoAllCompletedEventHandler getSm_StrategyInfoAllCompleted {
-            add { mt += value; }
-            remove { mt -= value; }
+            add { getSm_StrategyInfoAllCompletedHandler += value; }
+            remove { getSm_StrategyInfoAllCompletedHandler -= value; }
         }
         
         public event HZ_jixiaoCompletedEventHandler HZ_jixiaoCompleted {
-            add { mu += value; }
-            remove { mu -= value; }
+            add { HZ_jixiaoCompletedHandler += value; }
+            remove { HZ_jixiaoCompletedHandler -= value; }
         }
         
         public event HZ_AllocationStorageCodeCompletedEventHandler HZ_AllocationStorageCodeCompleted {
-            add { mv += value; }
-            remove { mv -= value; }
+            add { HZ_AllocationStorageCodeCompletedHandler += value; }
+            remove { HZ_AllocationStorageCodeCompletedHandler -= value; }
         }
         
         public event Backup_infoCompletedEventHandler Backup_infoCompleted {
-            add { mw += value; }
-            remove { mw -= value; }
+            add { Backup_infoCompletedHandler += value; }
+            remove { Backup_infoCompletedHandler -= value; }
         }
         
         public event modifyPickCompletedEventHandler modifyPickCompleted {
-            add { mx += value; }
-            remove { mx -= value; }
+            add { modifyPickCompletedHandler += value; }
+            remove { modifyPickCompletedHandler -= value; }
         }
         
         public event cancle_so_orderCompletedEventHandler cancle_so_orderCompleted {
-            add { my += value; }
-            remove { my -= value; }
+            add { cancle_so_orderCompletedHandler += value; }
+            remove { cancle_so_orderCompletedHandler -= value; }
         }
         
         public event order_receiveCompletedEventHandler order_receiveCompleted {
-            add { mz += value; }
-            remove { mz -= value; }
+            add { order_receiveCompletedHandler += value; }
+            remove { order_receiveCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -83,23 +83,23 @@ namespace PrintServer.WmsImpl {
         /// tied to one call only.
         /// </summary>
         public event checkLoginCompletedEventHandler checkLoginCompleted {
-            add { na += value; }
-            remove { na -= value; }
+            add { checkLoginCompletedHandler += value; }
+            remove { checkLoginCompletedHandler -= value; }
         }
         
         public event checkLogin_RFCompletedEventHandler checkLogin_RFCompleted {
-            add { nb += value; }
-            remove { nb -= value; }
+            add { checkLogin_RFCompletedHandler += value; }
+            remove { checkLogin_RFCompletedHandler -= value; }
         }
         
         public event GetExeDirCompletedEventHandler GetExeDirCompleted {
-            add { nc += value; }
-            remove { nc -= value; }
+            add { GetExeDirCompletedHandler += value; }
+            remove { GetExeDirCompletedHandler -= value; }
         }
         
         public event OpenConnectionListCompletedEventHandler OpenConnectionListCompleted {
-            add { nd += value; }
-            remove { nd -= value; }
+            add { OpenConnectionListCompletedHandler += value; }
+            remove { OpenConnectionListCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -108,68 +108,68 @@ namespace PrintServer.WmsImpl {
         /// it needs.
         /// </summary>
         public event QueryDataCompletedEventHandler QueryDataCompleted {
-            add { ne += value; }
-            remove { ne -= value; }
+            add { QueryDataCompletedHandler += value; }
+            remove { QueryDataCompletedHandler -= value; }
         }
         
         public event QueryDataPageCompletedEventHandler QueryDataPageCompleted {
-            add { nf += value; }
-            remove { nf -= value; }
+            add { QueryDataPageCompletedHandler += value; }
+            remove { QueryDataPageCompletedHandler -= value; }
         }
         
         public event QueryDataSetCompletedEventHandler QueryDataSetCompleted {
-            add { ng += value; }
-            remove { ng -= value; }
+            add { QueryDataSetCompletedHandler += value; }
+            remove { QueryDataSetCompletedHandler -= value; }
         }
         
         public event ExecSQLCompletedEventHandler ExecSQLCompleted {
-            add { nh += value; }
-            remove { nh -= value; }
+            add { ExecSQLCompletedHandler += value; }
+            remove { ExecSQLCompletedHandler -= value; }
         }
         
         public event ExecSQLSCompletedEventHandler ExecSQLSCompleted {
-            add { ni += value; }
-            remove { ni -= value; }
+            add { ExecSQLSCompletedHandler += value; }
+            remove { ExecSQLSCompletedHandler -= value; }
         }
         
         public event QueryData_ColumnCompletedEventHandler QueryData_ColumnCompleted {
-            add { nj += value; }
-            remove { nj -= value; }
+            add { QueryData_ColumnCompletedHandler += value; }
+            remove { QueryData_ColumnCompletedHandler -= value; }
         }
         
         public event getTableListCompletedEventHandler getTableListCompleted {
-            add { nk += value; }
-            remove { nk -= value; }
+            add { getTableListCompletedHandler += value; }
+            remove { getTableListCompletedHandler -= value; }
         }
         
         public event getTableColumnListCompletedEventHandler getTableColumnListCompleted {
-            add { nl += value; }
-            remove { nl -= value; }
+            add { getTableColumnListCompletedHandler += value; }
+            remove { getTableColumnListCompletedHandler -= value; }
         }
         
         public event getColRemarkCompletedEventHandler getColRemarkCompleted {
-            add { nm += value; }
-            remove { nm -= value; }
+            add { getColRemarkCompletedHandler += value; }
+            remove { getColRemarkCompletedHandler -= value; }
         }
         
         public event ImportDataCompletedEventHandler ImportDataCompleted {
-            add { nn += value; }
-            remove { nn -= value; }
+            add { ImportDataCompletedHandler += value; }
+            remove { ImportDataCompletedHandler -= value; }
         }
         
         public event QueryDataArrayCompletedEventHandler QueryDataArrayCompleted {
-            add { no += value; }
-            remove { no -= value; }
+            add { QueryDataArrayCompletedHandler += value; }
+            remove { QueryDataArrayCompletedHandler -= value; }
         }
         
         public event TestCompletedEventHandler TestCompleted {
-            add { np += value; }
-            remove { np -= value; }
+            add { TestCompletedHandler += value; }
+            remove { TestCompletedHandler -= value; }
         }
         
         public event getInvListCompletedEventHandler getInvListCompleted {
-            add { nq += value; }
-            remove { nq -= value; }
+            add { getInvListCompletedHandler += value; }
+            remove { getInvListCompletedHandler -= value; }
         }
     }
 }

@@ -8,63 +8,63 @@ namespace PrintServer.WmsImpl {
     public partial class WmsImpl : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public event ModifyDetailCompletedEventHandler ModifyDetailCompleted {
-            add { this.nr += value; }
-            remove { this.nr -= value; }
+            add { this.ModifyDetailCompletedHandler += value; }
+            remove { this.ModifyDetailCompletedHandler -= value; }
         }
 
         public event DeleteDetailCompletedEventHandler DeleteDetailCompleted {
-            add { this.ns += value; }
-            remove { this.ns -= value; }
+            add { this.DeleteDetailCompletedHandler += value; }
+            remove { this.DeleteDetailCompletedHandler -= value; }
         }
 
         public event CommitOrderCompletedEventHandler CommitOrderCompleted {
-            add { this.nt += value; }
-            remove { this.nt -= value; }
+            add { this.CommitOrderCompletedHandler += value; }
+            remove { this.CommitOrderCompletedHandler -= value; }
         }
 
         public event AuditOrderCompletedEventHandler AuditOrderCompleted {
-            add { this.nu += value; }
-            remove { this.nu -= value; }
+            add { this.AuditOrderCompletedHandler += value; }
+            remove { this.AuditOrderCompletedHandler -= value; }
         }
 
         public event CloseOrderCompletedEventHandler CloseOrderCompleted {
-            add { this.nv += value; }
-            remove { this.nv -= value; }
+            add { this.CloseOrderCompletedHandler += value; }
+            remove { this.CloseOrderCompletedHandler -= value; }
         }
 
         public event getOrderInvListCompletedEventHandler getOrderInvListCompleted {
-            add { this.nw += value; }
-            remove { this.nw -= value; }
+            add { this.getOrderInvListCompletedHandler += value; }
+            remove { this.getOrderInvListCompletedHandler -= value; }
         }
 
         public event getInvList_StockCompletedEventHandler getInvList_StockCompleted {
-            add { this.nx += value; }
-            remove { this.nx -= value; }
+            add { this.getInvList_StockCompletedHandler += value; }
+            remove { this.getInvList_StockCompletedHandler -= value; }
         }
 
         public event getOrderListCompletedEventHandler getOrderListCompleted {
-            add { this.ny += value; }
-            remove { this.ny -= value; }
+            add { this.getOrderListCompletedHandler += value; }
+            remove { this.getOrderListCompletedHandler -= value; }
         }
 
         public event getOrderList_AlertCompletedEventHandler getOrderList_AlertCompleted {
-            add { this.nz += value; }
-            remove { this.nz -= value; }
+            add { this.getOrderList_AlertCompletedHandler += value; }
+            remove { this.getOrderList_AlertCompletedHandler -= value; }
         }
 
         public event getOrderReportCompletedEventHandler getOrderReportCompleted {
-            add { this.oa += value; }
-            remove { this.oa -= value; }
+            add { this.getOrderReportCompletedHandler += value; }
+            remove { this.getOrderReportCompletedHandler -= value; }
         }
 
         public event getInvSQLCompletedEventHandler getInvSQLCompleted {
-            add { this.ob += value; }
-            remove { this.ob -= value; }
+            add { this.getInvSQLCompletedHandler += value; }
+            remove { this.getInvSQLCompletedHandler -= value; }
         }
 
         public event getInvSQL_StockCompletedEventHandler getInvSQL_StockCompleted {
-            add { this.oc += value; }
-            remove { this.oc -= value; }
+            add { this.getInvSQL_StockCompletedHandler += value; }
+            remove { this.getInvSQL_StockCompletedHandler -= value; }
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetYOrgWarehouseCode", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -114,11 +114,11 @@ namespace PrintServer.WmsImpl {
         /// trace.
         /// </summary>
         private void OnGetYOrgWarehouseCodeOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.GetYOrgWarehouseCodeCompletedHandler != null)) {
                 // The argument posted by InvokeAsync is always InvokeCompletedEventArgs. Reading
                 // Result on the wrapped args rethrows Error, or throws if the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new GetYOrgWarehouseCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetYOrgWarehouseCodeCompletedHandler(this, new GetYOrgWarehouseCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace PrintServer.WmsImpl {
         /// including errors, is silently discarded.
         /// </summary>
         private void OnMovePalletOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.MovePalletCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new MovePalletCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MovePalletCompletedHandler(this, new MovePalletCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace PrintServer.WmsImpl {
         /// Completion for MoveGoodsInstant. With no handler attached, the result is discarded.
         /// </summary>
         private void OnMoveGoodsInstantOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.MoveGoodsInstantCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new MoveGoodsInstantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveGoodsInstantCompletedHandler(this, new MoveGoodsInstantCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace PrintServer.WmsImpl {
         /// Completion for MoveOneDown. With no handler, the outcome is discarded.
         /// </summary>
         private void OnMoveOneDownOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.MoveOneDownCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new MoveOneDownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveOneDownCompletedHandler(this, new MoveOneDownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace PrintServer.WmsImpl {
         /// Completion for MoveOneUp. With no handler, the outcome is discarded.
         /// </summary>
         private void OnMoveOneUpOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.MoveOneUpCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new MoveOneUpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveOneUpCompletedHandler(this, new MoveOneUpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace PrintServer.WmsImpl {
         /// Completion for MovePalletDown. With no handler, the outcome is discarded.
         /// </summary>
         private void OnMovePalletDownOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.MovePalletDownCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new MovePalletDownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MovePalletDownCompletedHandler(this, new MovePalletDownCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace PrintServer.WmsImpl {
         /// Completion for MovePalletUp. With no handler, the outcome is discarded.
         /// </summary>
         private void OnMovePalletUpOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.MovePalletUpCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new MovePalletUpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MovePalletUpCompletedHandler(this, new MovePalletUpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace PrintServer.WmsImpl {
         /// Completion for getInsertTaskMoveGoodsSql. With no handler, the outcome is discarded.
         /// </summary>
         private void OngetInsertTaskMoveGoodsSqlOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.getInsertTaskMoveGoodsSqlCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new getInsertTaskMoveGoodsSqlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInsertTaskMoveGoodsSqlCompletedHandler(this, new getInsertTaskMoveGoodsSqlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,6 +522,48 @@ namespace PrintServer.WmsImpl {
             // This overload forwards to the userState variant with null. Null can be used for
             // several concurrent calls without the duplicate-state exception.
             this.CheckInStock_New_moveAsync(warehouseCode, erp_Corp, erp_warehouseId, oldStorageCode, newStorageCode, tpalletcode, palletCode, invCode, orderNum, num, produceNum, produceDate, expiryDate, receiptTpye, DBNo, Language, producenum_In, producenum_Pro, producenum_supplier, property_def4, property_def5, property_def6, property_def7, property_def8, property_def9, property_def10, ownerCode, CheckVouchID, null);
+        }
+
+        public void CheckInStock_New_moveAsync(string warehouseCode, string erp_Corp, string erp_warehouseId, string oldStorageCode, string newStorageCode, string tpalletcode, string palletCode, string invCode, decimal orderNum, decimal num, string produceNum, string produceDate, string expiryDate, string receiptTpye, string DBNo, string Language, string producenum_In, string producenum_Pro, string producenum_supplier, string property_def4, string property_def5, string property_def6, string property_def7, string property_def8, string property_def9, string property_def10, string ownerCode, string CheckVouchID, object userState) {
+            if ((this.CheckInStock_New_moveOperationCompleted == null)) {
+                this.CheckInStock_New_moveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckInStock_New_moveOperationCompleted);
+            }
+            this.InvokeAsync("CheckInStock_New_move", new object[] {
+                        warehouseCode,
+                        erp_Corp,
+                        erp_warehouseId,
+                        oldStorageCode,
+                        newStorageCode,
+                        tpalletcode,
+                        palletCode,
+                        invCode,
+                        orderNum,
+                        num,
+                        produceNum,
+                        produceDate,
+                        expiryDate,
+                        receiptTpye,
+                        DBNo,
+                        Language,
+                        producenum_In,
+                        producenum_Pro,
+                        producenum_supplier,
+                        property_def4,
+                        property_def5,
+                        property_def6,
+                        property_def7,
+                        property_def8,
+                        property_def9,
+                        property_def10,
+                        ownerCode,
+                        CheckVouchID}, this.CheckInStock_New_moveOperationCompleted, userState);
+        }
+        
+        private void OnCheckInStock_New_moveOperationCompleted(object arg) {
+            if ((this.CheckInStock_New_moveCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CheckInStock_New_moveCompletedHandler(this, new CheckInStock_New_moveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -7,9 +7,6 @@ namespace PrintServer.WmsImpl {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WmsImplSoap", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WmsImpl : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -91,9 +88,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnCheckInStock_NewOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.CheckInStock_NewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new CheckInStock_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckInStock_NewCompletedHandler(this, new CheckInStock_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +151,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OncommitInstockOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.commitInstockCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new commitInstockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commitInstockCompletedHandler(this, new commitInstockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +184,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OngetInStockSingleInvcodeInfo_NoPalletOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.getInStockSingleInvcodeInfo_NoPalletCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new getInStockSingleInvcodeInfo_NoPalletCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInStockSingleInvcodeInfo_NoPalletCompletedHandler(this, new getInStockSingleInvcodeInfo_NoPalletCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +219,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OngetInStockInvcodeInfo_NoPalletOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.getInStockInvcodeInfo_NoPalletCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new getInStockInvcodeInfo_NoPalletCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInStockInvcodeInfo_NoPalletCompletedHandler(this, new getInStockInvcodeInfo_NoPalletCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +252,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnHZ_Generation_po_finalOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.HZ_Generation_po_finalCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new HZ_Generation_po_finalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HZ_Generation_po_finalCompletedHandler(this, new HZ_Generation_po_finalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +285,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnHZ_CollectPickTaskOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.HZ_CollectPickTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new HZ_CollectPickTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HZ_CollectPickTaskCompletedHandler(this, new HZ_CollectPickTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +316,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnCreate_So_FinishOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.Create_So_FinishCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new Create_So_FinishCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_So_FinishCompletedHandler(this, new Create_So_FinishCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +381,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnCreate_OrderPoolOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.Create_OrderPoolCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new Create_OrderPoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_OrderPoolCompletedHandler(this, new Create_OrderPoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +446,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnCreate_PickTaskNewOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.Create_PickTaskNewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new Create_PickTaskNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_PickTaskNewCompletedHandler(this, new Create_PickTaskNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +485,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnHz_RollbackOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.Hz_RollbackCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new Hz_RollbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Hz_RollbackCompletedHandler(this, new Hz_RollbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +536,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnStart_PickTaskOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.Start_PickTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new Start_PickTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Start_PickTaskCompletedHandler(this, new Start_PickTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +595,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void OnDoFreezeOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.DoFreezeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new DoFreezeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DoFreezeCompletedHandler(this, new DoFreezeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -635,9 +632,9 @@ namespace PrintServer.WmsImpl {
         }
         
         private void Ondelete_ByBoxcodeOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.delete_ByBoxcodeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new delete_ByBoxcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delete_ByBoxcodeCompletedHandler(this, new delete_ByBoxcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

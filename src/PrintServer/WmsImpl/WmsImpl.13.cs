@@ -61,11 +61,11 @@ namespace PrintServer.WmsImpl {
         private void OnCreate_MoveTaskOperationCompleted(object arg) {
             // When kg is null, the result is dropped, along with any error it carries. An
             // operation started with nobody listening fails silently.
-            if ((this.kg != null)) {
+            if ((this.Create_MoveTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. The typed
                 // args take Results straight from the service reply, with no checking here.
-                this.kg(this, new Create_MoveTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_MoveTaskCompletedHandler(this, new Create_MoveTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace PrintServer.WmsImpl {
         /// </summary>
         private void OnStart_MoveTaskOperationCompleted(object arg) {
             // Without kh the completion and any error are discarded.
-            if ((this.kh != null)) {
+            if ((this.Start_MoveTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new Start_MoveTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Start_MoveTaskCompletedHandler(this, new Start_MoveTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace PrintServer.WmsImpl {
         /// When ki is null, the outcome of the cancellation is lost.
         /// </summary>
         private void OnCancel_MoveTaskOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.Cancel_MoveTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new Cancel_MoveTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cancel_MoveTaskCompletedHandler(this, new Cancel_MoveTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace PrintServer.WmsImpl {
         /// When kj is null, the result is discarded.
         /// </summary>
         private void OnCreate_CheckTaskOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.Create_CheckTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new Create_CheckTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckTaskCompletedHandler(this, new Create_CheckTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace PrintServer.WmsImpl {
         /// When kk is null, the completion and any error are dropped.
         /// </summary>
         private void OnCreate_CheckTask_OpenOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.Create_CheckTask_OpenCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new Create_CheckTask_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckTask_OpenCompletedHandler(this, new Create_CheckTask_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace PrintServer.WmsImpl {
         /// When kl is null, the result is lost.
         /// </summary>
         private void OnCreate_CheckedDifferenceOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.Create_CheckedDifferenceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new Create_CheckedDifferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckedDifferenceCompletedHandler(this, new Create_CheckedDifferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace PrintServer.WmsImpl {
         /// When km is null, the completion is discarded.
         /// </summary>
         private void OnCreate_CheckedDifference_StandardOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.Create_CheckedDifference_StandardCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new Create_CheckedDifference_StandardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckedDifference_StandardCompletedHandler(this, new Create_CheckedDifference_StandardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace PrintServer.WmsImpl {
         /// When kn is null, the result and any error go unseen.
         /// </summary>
         private void OnCreate_PreCheckDockOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.Create_PreCheckDockCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new Create_PreCheckDockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_PreCheckDockCompletedHandler(this, new Create_PreCheckDockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,9 +545,9 @@ namespace PrintServer.WmsImpl {
         /// When ko is null, the completion is dropped.
         /// </summary>
         private void OnCreate_CheckDockOperationCompleted(object arg) {
-            if ((this.ko != null)) {
+            if ((this.Create_CheckDockCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new Create_CheckDockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckDockCompletedHandler(this, new Create_CheckDockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,9 +594,9 @@ namespace PrintServer.WmsImpl {
         /// When kp is null, the result is lost.
         /// </summary>
         private void OnCreate_CheckStockOperationCompleted(object arg) {
-            if ((this.kp != null)) {
+            if ((this.Create_CheckStockCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kp(this, new Create_CheckStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckStockCompletedHandler(this, new Create_CheckStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -643,9 +643,9 @@ namespace PrintServer.WmsImpl {
         /// When kq is null, the completion is dropped.
         /// </summary>
         private void OnCreate_CheckStock_StandardOperationCompleted(object arg) {
-            if ((this.kq != null)) {
+            if ((this.Create_CheckStock_StandardCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kq(this, new Create_CheckStock_StandardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Create_CheckStock_StandardCompletedHandler(this, new Create_CheckStock_StandardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -692,9 +692,9 @@ namespace PrintServer.WmsImpl {
         /// When kr is null, the outcome is discarded.
         /// </summary>
         private void OnCancel_CheckTaskOperationCompleted(object arg) {
-            if ((this.kr != null)) {
+            if ((this.Cancel_CheckTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr(this, new Cancel_CheckTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Cancel_CheckTaskCompletedHandler(this, new Cancel_CheckTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -743,9 +743,9 @@ namespace PrintServer.WmsImpl {
         /// When ks is null, the result is lost.
         /// </summary>
         private void OnRe_CheckVouchOperationCompleted(object arg) {
-            if ((this.ks != null)) {
+            if ((this.Re_CheckVouchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ks(this, new Re_CheckVouchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Re_CheckVouchCompletedHandler(this, new Re_CheckVouchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -793,9 +793,9 @@ namespace PrintServer.WmsImpl {
         /// When kt is null, the completion is dropped.
         /// </summary>
         private void OnGetTask_ZjOperationCompleted(object arg) {
-            if ((this.kt != null)) {
+            if ((this.GetTask_ZjCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kt(this, new GetTask_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTask_ZjCompletedHandler(this, new GetTask_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -842,9 +842,9 @@ namespace PrintServer.WmsImpl {
         /// When ku is null, the result and any error are discarded.
         /// </summary>
         private void OnGetSoOrderIncodeByBarcodeOperationCompleted(object arg) {
-            if ((this.ku != null)) {
+            if ((this.GetSoOrderIncodeByBarcodeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ku(this, new GetSoOrderIncodeByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSoOrderIncodeByBarcodeCompletedHandler(this, new GetSoOrderIncodeByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

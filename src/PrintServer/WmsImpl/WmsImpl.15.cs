@@ -516,5 +516,12 @@ namespace PrintServer.WmsImpl {
             }
             InvokeAsync("GetOrderDifferenceInfo", new object[] { warehouseCode, mergeCode, DBNo }, GetOrderDifferenceInfoOperationCompleted, userState);
         }
+
+        private void OnGetOrderDifferenceInfoOperationCompleted(object arg) {
+            if (GetOrderDifferenceInfoCompleted != null) {
+                InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
+                GetOrderDifferenceInfoCompleted(this, new GetOrderDifferenceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

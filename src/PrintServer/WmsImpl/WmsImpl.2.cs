@@ -8,108 +8,108 @@ namespace PrintServer.WmsImpl {
         /// asynchronous call finishes.
         /// </summary>
         public event GetYOrgWarehouseCodeCompletedEventHandler GetYOrgWarehouseCodeCompleted {
-            add { n += value; }
-            remove { n -= value; }
+            add { GetYOrgWarehouseCodeCompletedHandler += value; }
+            remove { GetYOrgWarehouseCodeCompletedHandler -= value; }
         }
         public event MovePalletCompletedEventHandler MovePalletCompleted {
-            add { p += value; }
-            remove { p -= value; }
+            add { MovePalletCompletedHandler += value; }
+            remove { MovePalletCompletedHandler -= value; }
         }
         public event MoveGoodsInstantCompletedEventHandler MoveGoodsInstantCompleted {
-            add { q += value; }
-            remove { q -= value; }
+            add { MoveGoodsInstantCompletedHandler += value; }
+            remove { MoveGoodsInstantCompletedHandler -= value; }
         }
         public event MoveOneDownCompletedEventHandler MoveOneDownCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { MoveOneDownCompletedHandler += value; }
+            remove { MoveOneDownCompletedHandler -= value; }
         }
         public event MoveOneUpCompletedEventHandler MoveOneUpCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { MoveOneUpCompletedHandler += value; }
+            remove { MoveOneUpCompletedHandler -= value; }
         }
         public event MovePalletDownCompletedEventHandler MovePalletDownCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { MovePalletDownCompletedHandler += value; }
+            remove { MovePalletDownCompletedHandler -= value; }
         }
         public event MovePalletUpCompletedEventHandler MovePalletUpCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { MovePalletUpCompletedHandler += value; }
+            remove { MovePalletUpCompletedHandler -= value; }
         }
         public event getInsertTaskMoveGoodsSqlCompletedEventHandler getInsertTaskMoveGoodsSqlCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { getInsertTaskMoveGoodsSqlCompletedHandler += value; }
+            remove { getInsertTaskMoveGoodsSqlCompletedHandler -= value; }
         }
         public event CheckInStock_New_moveCompletedEventHandler CheckInStock_New_moveCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { CheckInStock_New_moveCompletedHandler += value; }
+            remove { CheckInStock_New_moveCompletedHandler -= value; }
         }
         public event ConfirmMoveDownCompletedEventHandler ConfirmMoveDownCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { ConfirmMoveDownCompletedHandler += value; }
+            remove { ConfirmMoveDownCompletedHandler -= value; }
         }
         public event GetBillCodeCompletedEventHandler GetBillCodeCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { GetBillCodeCompletedHandler += value; }
+            remove { GetBillCodeCompletedHandler -= value; }
         }
         public event GetBillCode_ErpCompletedEventHandler GetBillCode_ErpCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { GetBillCode_ErpCompletedHandler += value; }
+            remove { GetBillCode_ErpCompletedHandler -= value; }
         }
         public event DeletePrintTempletCompletedEventHandler DeletePrintTempletCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { DeletePrintTempletCompletedHandler += value; }
+            remove { DeletePrintTempletCompletedHandler -= value; }
         }
         public event getErpStore_StorageCodeCompletedEventHandler getErpStore_StorageCodeCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { getErpStore_StorageCodeCompletedHandler += value; }
+            remove { getErpStore_StorageCodeCompletedHandler -= value; }
         }
         public event getErpStore_StorageCode_PDCompletedEventHandler getErpStore_StorageCode_PDCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { getErpStore_StorageCode_PDCompletedHandler += value; }
+            remove { getErpStore_StorageCode_PDCompletedHandler -= value; }
         }
         public event getErpStore_StorageCode_TaskMoveGoodsCompletedEventHandler getErpStore_StorageCode_TaskMoveGoodsCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { getErpStore_StorageCode_TaskMoveGoodsCompletedHandler += value; }
+            remove { getErpStore_StorageCode_TaskMoveGoodsCompletedHandler -= value; }
         }
         public event CheckPDDetailCompletedEventHandler CheckPDDetailCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { CheckPDDetailCompletedHandler += value; }
+            remove { CheckPDDetailCompletedHandler -= value; }
         }
         public event GetErpStore_Storagecode_CheckTaskCompletedEventHandler GetErpStore_Storagecode_CheckTaskCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { GetErpStore_Storagecode_CheckTaskCompletedHandler += value; }
+            remove { GetErpStore_Storagecode_CheckTaskCompletedHandler -= value; }
         }
         public event Order_CancelCompletedEventHandler Order_CancelCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { Order_CancelCompletedHandler += value; }
+            remove { Order_CancelCompletedHandler -= value; }
         }
         public event MoveOneCheckInvCompletedEventHandler MoveOneCheckInvCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { MoveOneCheckInvCompletedHandler += value; }
+            remove { MoveOneCheckInvCompletedHandler -= value; }
         }
         public event Do_Hz_TTHCompletedEventHandler Do_Hz_TTHCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { Do_Hz_TTHCompletedHandler += value; }
+            remove { Do_Hz_TTHCompletedHandler -= value; }
         }
         public event GetQhTaskInfoCompletedEventHandler GetQhTaskInfoCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { GetQhTaskInfoCompletedHandler += value; }
+            remove { GetQhTaskInfoCompletedHandler -= value; }
         }
         public event GetQhTotalInfoCompletedEventHandler GetQhTotalInfoCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { GetQhTotalInfoCompletedHandler += value; }
+            remove { GetQhTotalInfoCompletedHandler -= value; }
         }
         public event GetQhOrderList_UndeliveredCompletedEventHandler GetQhOrderList_UndeliveredCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { GetQhOrderList_UndeliveredCompletedHandler += value; }
+            remove { GetQhOrderList_UndeliveredCompletedHandler -= value; }
         }
         public event create_picktask_shortCompletedEventHandler create_picktask_shortCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { create_picktask_shortCompletedHandler += value; }
+            remove { create_picktask_shortCompletedHandler -= value; }
         }
         public event Create_PickTaskallCompletedEventHandler Create_PickTaskallCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { Create_PickTaskallCompletedHandler += value; }
+            remove { Create_PickTaskallCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -161,6 +161,19 @@ namespace PrintServer.WmsImpl {
                 base.UseDefaultCredentials = value;
                 this.useDefaultCredentialsSetExplicitly = true;
             }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }

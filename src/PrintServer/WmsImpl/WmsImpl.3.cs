@@ -12,109 +12,109 @@ namespace PrintServer.WmsImpl
             // Custom accessors store handlers by delegate combination rather than in a
             // compiler-generated field. Adding the same handler twice makes it run twice per
             // completion.
-            add { bz += value; }
+            add { getDataByOrderNumberCompletedHandler += value; }
             // Removal drops only the last matching occurrence of the handler. Removing a handler
             // that was never added leaves the list unchanged, and removing the last one sets the
             // field back to null.
-            remove { bz -= value; }
+            remove { getDataByOrderNumberCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getCellByOrderNumberCompletedEventHandler getCellByOrderNumberCompleted {
             // The accessors do no locking. Adding or removing from several threads at once can
             // lose a subscription, because += reads and then writes the field.
-            add { ca += value; }
-            remove { ca -= value; }
+            add { getCellByOrderNumberCompletedHandler += value; }
+            remove { getCellByOrderNumberCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event submitCellCompletedEventHandler submitCellCompleted {
             // Each event keeps its own delegate field, so handlers subscribed here never receive
             // another operation's completion.
-            add { cb += value; }
-            remove { cb -= value; }
+            add { submitCellCompletedHandler += value; }
+            remove { submitCellCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetOwnerTypeCompletedEventHandler GetOwnerTypeCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { GetOwnerTypeCompletedHandler += value; }
+            remove { GetOwnerTypeCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CreateStockCompletedEventHandler CreateStockCompleted {
             // Stock creation notices go only to handlers present when the call completes. A
             // handler added after completion gets nothing for that call.
-            add { cd += value; }
-            remove { cd -= value; }
+            add { CreateStockCompletedHandler += value; }
+            remove { CreateStockCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event LoadDetailCompletedEventHandler LoadDetailCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { LoadDetailCompletedHandler += value; }
+            remove { LoadDetailCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ConfirmCheckTaskByStorageCodeCompletedEventHandler ConfirmCheckTaskByStorageCodeCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { ConfirmCheckTaskByStorageCodeCompletedHandler += value; }
+            remove { ConfirmCheckTaskByStorageCodeCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CommitZeroCompletedEventHandler CommitZeroCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { CommitZeroCompletedHandler += value; }
+            remove { CommitZeroCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CommitCheckTaskCompletedEventHandler CommitCheckTaskCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { CommitCheckTaskCompletedHandler += value; }
+            remove { CommitCheckTaskCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getJhInfoCompletedEventHandler getJhInfoCompleted {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { getJhInfoCompletedHandler += value; }
+            remove { getJhInfoCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event BindJhCompletedEventHandler BindJhCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { BindJhCompletedHandler += value; }
+            remove { BindJhCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ChangeJhCompletedEventHandler ChangeJhCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { ChangeJhCompletedHandler += value; }
+            remove { ChangeJhCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event MergeJhCompletedEventHandler MergeJhCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { MergeJhCompletedHandler += value; }
+            remove { MergeJhCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ConfirmSoTask_OldCompletedEventHandler ConfirmSoTask_OldCompleted {
             // The old and current sales-order confirmation events use separate fields. Subscribing
             // to one never delivers completions of the other.
-            add { cm += value; }
-            remove { cm -= value; }
+            add { ConfirmSoTask_OldCompletedHandler += value; }
+            remove { ConfirmSoTask_OldCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ConfirmSoTaskCompletedEventHandler ConfirmSoTaskCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { ConfirmSoTaskCompletedHandler += value; }
+            remove { ConfirmSoTaskCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event PushSoOrderCompletedEventHandler PushSoOrderCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { PushSoOrderCompletedHandler += value; }
+            remove { PushSoOrderCompletedHandler -= value; }
         }
 
         /// <remarks/>
@@ -122,75 +122,75 @@ namespace PrintServer.WmsImpl
             // The inventory-check task events each keep separate handler lists, even though they
             // cover one task flow. A caller tracking the whole flow must subscribe to each event
             // it needs.
-            add { cp += value; }
-            remove { cp -= value; }
+            add { GetOccupyCheckTask_BomCompletedHandler += value; }
+            remove { GetOccupyCheckTask_BomCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetNewCheckTask_BomCompletedEventHandler GetNewCheckTask_BomCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { GetNewCheckTask_BomCompletedHandler += value; }
+            remove { GetNewCheckTask_BomCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ReleaseCheckTask_BomCompletedEventHandler ReleaseCheckTask_BomCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { ReleaseCheckTask_BomCompletedHandler += value; }
+            remove { ReleaseCheckTask_BomCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetCheckTaskDetail_BomCompletedEventHandler GetCheckTaskDetail_BomCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { GetCheckTaskDetail_BomCompletedHandler += value; }
+            remove { GetCheckTaskDetail_BomCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UpdateVouch_BomCompletedEventHandler UpdateVouch_BomCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { UpdateVouch_BomCompletedHandler += value; }
+            remove { UpdateVouch_BomCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CommitZero_BomCompletedEventHandler CommitZero_BomCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { CommitZero_BomCompletedHandler += value; }
+            remove { CommitZero_BomCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CheckDifference_SHCompletedEventHandler CheckDifference_SHCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { CheckDifference_SHCompletedHandler += value; }
+            remove { CheckDifference_SHCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event Confirm_CYCompletedEventHandler Confirm_CYCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { Confirm_CYCompletedHandler += value; }
+            remove { Confirm_CYCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ReCheck_ZTCYCompletedEventHandler ReCheck_ZTCYCompleted {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { ReCheck_ZTCYCompletedHandler += value; }
+            remove { ReCheck_ZTCYCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event Cancel_CheckTask_SHCompletedEventHandler Cancel_CheckTask_SHCompleted {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { Cancel_CheckTask_SHCompletedHandler += value; }
+            remove { Cancel_CheckTask_SHCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event Re_CheckVouch_SHCompletedEventHandler Re_CheckVouch_SHCompleted {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { Re_CheckVouch_SHCompletedHandler += value; }
+            remove { Re_CheckVouch_SHCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getErpStore_THCompletedEventHandler getErpStore_THCompleted {
             // The ERP store lookup follows the same add and remove rules as every event above.
-            add { da += value; }
-            remove { da -= value; }
+            add { getErpStore_THCompletedHandler += value; }
+            remove { getErpStore_THCompletedHandler -= value; }
         }
     }
 }

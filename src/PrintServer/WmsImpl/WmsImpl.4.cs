@@ -12,58 +12,58 @@ namespace PrintServer.WmsImpl
 		{
 			// Adding the same handler twice keeps both entries, so it runs twice on one completion
 			// and needs two removals to be detached.
-			add { db += value; }
+			add { Receipt_TH_Union_CheckInvcodeCompletedHandler += value; }
 			// Removing a handler that was never added, or null, leaves the list unchanged and
 			// throws nothing.
-			remove { db -= value; }
+			remove { Receipt_TH_Union_CheckInvcodeCompletedHandler -= value; }
 		}
 
 		public event GetOrderInvInfo_TH_UnionCompletedEventHandler GetOrderInvInfo_TH_UnionCompleted
 		{
-			add { dc += value; }
-			remove { dc -= value; }
+			add { GetOrderInvInfo_TH_UnionCompletedHandler += value; }
+			remove { GetOrderInvInfo_TH_UnionCompletedHandler -= value; }
 		}
 
 		public event ConfirmReceiptTask_THUnionCompletedEventHandler ConfirmReceiptTask_THUnionCompleted
 		{
-			add { dd += value; }
-			remove { dd -= value; }
+			add { ConfirmReceiptTask_THUnionCompletedHandler += value; }
+			remove { ConfirmReceiptTask_THUnionCompletedHandler -= value; }
 		}
 
 		public event CheckZZCX_Union_THCompletedEventHandler CheckZZCX_Union_THCompleted
 		{
-			add { de += value; }
-			remove { de -= value; }
+			add { CheckZZCX_Union_THCompletedHandler += value; }
+			remove { CheckZZCX_Union_THCompletedHandler -= value; }
 		}
 
 		public event ReEx_SoOrderCompletedEventHandler ReEx_SoOrderCompleted
 		{
-			add { df += value; }
-			remove { df -= value; }
+			add { ReEx_SoOrderCompletedHandler += value; }
+			remove { ReEx_SoOrderCompletedHandler -= value; }
 		}
 
 		public event ConfirmMoveOne_THCompletedEventHandler ConfirmMoveOne_THCompleted
 		{
-			add { dg += value; }
-			remove { dg -= value; }
+			add { ConfirmMoveOne_THCompletedHandler += value; }
+			remove { ConfirmMoveOne_THCompletedHandler -= value; }
 		}
 
 		public event CreateMoveTask_ErpwarehouseIDCompletedEventHandler CreateMoveTask_ErpwarehouseIDCompleted
 		{
-			add { dh += value; }
-			remove { dh -= value; }
+			add { CreateMoveTask_ErpwarehouseIDCompletedHandler += value; }
+			remove { CreateMoveTask_ErpwarehouseIDCompletedHandler -= value; }
 		}
 
 		public event CreateMoveTask_ErpwarehouseID_THCompletedEventHandler CreateMoveTask_ErpwarehouseID_THCompleted
 		{
-			add { dj += value; }
-			remove { dj -= value; }
+			add { CreateMoveTask_ErpwarehouseID_THCompletedHandler += value; }
+			remove { CreateMoveTask_ErpwarehouseID_THCompletedHandler -= value; }
 		}
 
 		public event CheckTask_OwnerList_KeyValueCompletedEventHandler CheckTask_OwnerList_KeyValueCompleted
 		{
-			add { dk += value; }
-			remove { dk -= value; }
+			add { CheckTask_OwnerList_KeyValueCompletedHandler += value; }
+			remove { CheckTask_OwnerList_KeyValueCompletedHandler -= value; }
 		}
 
 		/// <summary>
@@ -72,8 +72,8 @@ namespace PrintServer.WmsImpl
 		/// </summary>
 		public event getstorageownerCompletedEventHandler getstorageownerCompleted
 		{
-			add { dl += value; }
-			remove { dl -= value; }
+			add { getstorageownerCompletedHandler += value; }
+			remove { getstorageownerCompletedHandler -= value; }
 		}
 
 		/// <summary>
@@ -82,80 +82,80 @@ namespace PrintServer.WmsImpl
 		/// </summary>
 		public event DataBackUpCompletedEventHandler DataBackUpCompleted
 		{
-			add { dm += value; }
-			remove { dm -= value; }
+			add { DataBackUpCompletedHandler += value; }
+			remove { DataBackUpCompletedHandler -= value; }
 		}
 
 		public event GetBackSqlCompletedEventHandler GetBackSqlCompleted
 		{
-			add { dn += value; }
-			remove { dn -= value; }
+			add { GetBackSqlCompletedHandler += value; }
+			remove { GetBackSqlCompletedHandler -= value; }
 		}
 
 		public event SynchronizationCompletedEventHandler SynchronizationCompleted
 		{
-			add { dp += value; }
-			remove { dp -= value; }
+			add { SynchronizationCompletedHandler += value; }
+			remove { SynchronizationCompletedHandler -= value; }
 		}
 
 		public event Synchronization_MulCompletedEventHandler Synchronization_MulCompleted
 		{
-			add { dq += value; }
-			remove { dq -= value; }
+			add { Synchronization_MulCompletedHandler += value; }
+			remove { Synchronization_MulCompletedHandler -= value; }
 		}
 
 		public event ReCreateBackUpTableCompletedEventHandler ReCreateBackUpTableCompleted
 		{
-			add { dr += value; }
-			remove { dr -= value; }
+			add { ReCreateBackUpTableCompletedHandler += value; }
+			remove { ReCreateBackUpTableCompletedHandler -= value; }
 		}
 
 		public event ReCreateBackUpTable_MulCompletedEventHandler ReCreateBackUpTable_MulCompleted
 		{
-			add { ds += value; }
-			remove { ds -= value; }
+			add { ReCreateBackUpTable_MulCompletedHandler += value; }
+			remove { ReCreateBackUpTable_MulCompletedHandler -= value; }
 		}
 
 		public event DataBackUp_StockEveryDayCompletedEventHandler DataBackUp_StockEveryDayCompleted
 		{
-			add { dt += value; }
-			remove { dt -= value; }
+			add { DataBackUp_StockEveryDayCompletedHandler += value; }
+			remove { DataBackUp_StockEveryDayCompletedHandler -= value; }
 		}
 
 		public event CopyData_TableCompletedEventHandler CopyData_TableCompleted
 		{
-			add { du += value; }
-			remove { du -= value; }
+			add { CopyData_TableCompletedHandler += value; }
+			remove { CopyData_TableCompletedHandler -= value; }
 		}
 
 		public event GetInStrCompletedEventHandler GetInStrCompleted
 		{
-			add { dv += value; }
-			remove { dv -= value; }
+			add { GetInStrCompletedHandler += value; }
+			remove { GetInStrCompletedHandler -= value; }
 		}
 
 		public event GetInStr_BaseLogCompletedEventHandler GetInStr_BaseLogCompleted
 		{
-			add { dw += value; }
-			remove { dw -= value; }
+			add { GetInStr_BaseLogCompletedHandler += value; }
+			remove { GetInStr_BaseLogCompletedHandler -= value; }
 		}
 
 		public event GetCopyStrCompletedEventHandler GetCopyStrCompleted
 		{
-			add { dx += value; }
-			remove { dx -= value; }
+			add { GetCopyStrCompletedHandler += value; }
+			remove { GetCopyStrCompletedHandler -= value; }
 		}
 
 		public event CopyTableCompletedEventHandler CopyTableCompleted
 		{
-			add { dy += value; }
-			remove { dy -= value; }
+			add { CopyTableCompletedHandler += value; }
+			remove { CopyTableCompletedHandler -= value; }
 		}
 
 		public event checkLogin_R_NCompletedEventHandler checkLogin_R_NCompleted
 		{
-			add { dz += value; }
-			remove { dz -= value; }
+			add { checkLogin_R_NCompletedHandler += value; }
+			remove { checkLogin_R_NCompletedHandler -= value; }
 		}
 
 		/// <summary>
@@ -164,20 +164,20 @@ namespace PrintServer.WmsImpl
 		/// </summary>
 		public event QueryDataList_ByteCompletedEventHandler QueryDataList_ByteCompleted
 		{
-			add { ea += value; }
-			remove { ea -= value; }
+			add { QueryDataList_ByteCompletedHandler += value; }
+			remove { QueryDataList_ByteCompletedHandler -= value; }
 		}
 
 		public event CommitZero_OpenCompletedEventHandler CommitZero_OpenCompleted
 		{
-			add { eb += value; }
-			remove { eb -= value; }
+			add { CommitZero_OpenCompletedHandler += value; }
+			remove { CommitZero_OpenCompletedHandler -= value; }
 		}
 
 		public event GetCheckTaskDetail_OpenCompletedEventHandler GetCheckTaskDetail_OpenCompleted
 		{
-			add { ec += value; }
-			remove { ec -= value; }
+			add { GetCheckTaskDetail_OpenCompletedHandler += value; }
+			remove { GetCheckTaskDetail_OpenCompletedHandler -= value; }
 		}
 	}
 }

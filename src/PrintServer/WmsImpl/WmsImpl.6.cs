@@ -22,15 +22,15 @@ namespace PrintServer.WmsImpl {
         public event checkNewStorageCodeCompletedEventHandler checkNewStorageCodeCompleted {
             // Adding the same handler twice makes it run twice per completion. Each remove takes
             // off only one copy.
-            add { hf += value; }
+            add { checkNewStorageCodeCompletedHandler += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. Removing the last handler sets the field back to null.
-            remove { hf -= value; }
+            remove { checkNewStorageCodeCompletedHandler -= value; }
         }
 
         public event CheckTask_TransOwnerCompletedEventHandler CheckTask_TransOwnerCompleted {
-            add { hg += value; }
-            remove { hg -= value; }
+            add { CheckTask_TransOwnerCompletedHandler += value; }
+            remove { CheckTask_TransOwnerCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -38,38 +38,38 @@ namespace PrintServer.WmsImpl {
         /// this same client instance. Handlers attached to a different instance are never called.
         /// </summary>
         public event ConfirmTransOwnerTaskOneCompletedEventHandler ConfirmTransOwnerTaskOneCompleted {
-            add { hh += value; }
-            remove { hh -= value; }
+            add { ConfirmTransOwnerTaskOneCompletedHandler += value; }
+            remove { ConfirmTransOwnerTaskOneCompletedHandler -= value; }
         }
 
         public event TimingSummary_OneByOneCompletedEventHandler TimingSummary_OneByOneCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { TimingSummary_OneByOneCompletedHandler += value; }
+            remove { TimingSummary_OneByOneCompletedHandler -= value; }
         }
 
         public event TimingSummary_OneByOne_SingleLanguageCompletedEventHandler TimingSummary_OneByOne_SingleLanguageCompleted {
-            add { hj += value; }
-            remove { hj -= value; }
+            add { TimingSummary_OneByOne_SingleLanguageCompletedHandler += value; }
+            remove { TimingSummary_OneByOne_SingleLanguageCompletedHandler -= value; }
         }
 
         public event ConfirmReceiptTask_FBCompletedEventHandler ConfirmReceiptTask_FBCompleted {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { ConfirmReceiptTask_FBCompletedHandler += value; }
+            remove { ConfirmReceiptTask_FBCompletedHandler -= value; }
         }
 
         public event ConfirmDifference_FBCompletedEventHandler ConfirmDifference_FBCompleted {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { ConfirmDifference_FBCompletedHandler += value; }
+            remove { ConfirmDifference_FBCompletedHandler -= value; }
         }
 
         public event CheckInStockPalletCompletedEventHandler CheckInStockPalletCompleted {
-            add { hm += value; }
-            remove { hm -= value; }
+            add { CheckInStockPalletCompletedHandler += value; }
+            remove { CheckInStockPalletCompletedHandler -= value; }
         }
 
         public event CheckStockEveryDayCompletedEventHandler CheckStockEveryDayCompleted {
-            add { hn += value; }
-            remove { hn -= value; }
+            add { CheckStockEveryDayCompletedHandler += value; }
+            remove { CheckStockEveryDayCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -77,63 +77,63 @@ namespace PrintServer.WmsImpl {
         /// call, or they will also fire for its result.
         /// </summary>
         public event OccupyTaskCompletedEventHandler OccupyTaskCompleted {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { OccupyTaskCompletedHandler += value; }
+            remove { OccupyTaskCompletedHandler -= value; }
         }
 
         public event CheckPickPalletcodeStatusCompletedEventHandler CheckPickPalletcodeStatusCompleted {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { CheckPickPalletcodeStatusCompletedHandler += value; }
+            remove { CheckPickPalletcodeStatusCompletedHandler -= value; }
         }
 
         public event GetPickInvcodeInfoCompletedEventHandler GetPickInvcodeInfoCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { GetPickInvcodeInfoCompletedHandler += value; }
+            remove { GetPickInvcodeInfoCompletedHandler -= value; }
         }
 
         public event GetTaskInfo_ZGCompletedEventHandler GetTaskInfo_ZGCompleted {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { GetTaskInfo_ZGCompletedHandler += value; }
+            remove { GetTaskInfo_ZGCompletedHandler -= value; }
         }
 
         public event GetReviewInvcodeInfoCompletedEventHandler GetReviewInvcodeInfoCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { GetReviewInvcodeInfoCompletedHandler += value; }
+            remove { GetReviewInvcodeInfoCompletedHandler -= value; }
         }
 
         public event GetReviewInvcodeInfo_OrderCompletedEventHandler GetReviewInvcodeInfo_OrderCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { GetReviewInvcodeInfo_OrderCompletedHandler += value; }
+            remove { GetReviewInvcodeInfo_OrderCompletedHandler -= value; }
         }
 
         public event GetReviewInfo_ZGCompletedEventHandler GetReviewInfo_ZGCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { GetReviewInfo_ZGCompletedHandler += value; }
+            remove { GetReviewInfo_ZGCompletedHandler -= value; }
         }
 
         public event GetReviewInfo_ZG_NewCompletedEventHandler GetReviewInfo_ZG_NewCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { GetReviewInfo_ZG_NewCompletedHandler += value; }
+            remove { GetReviewInfo_ZG_NewCompletedHandler -= value; }
         }
 
         public event GetReviewInfo_Order_ZGCompletedEventHandler GetReviewInfo_Order_ZGCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { GetReviewInfo_Order_ZGCompletedHandler += value; }
+            remove { GetReviewInfo_Order_ZGCompletedHandler -= value; }
         }
 
         public event CommitReviewCompletedEventHandler CommitReviewCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { CommitReviewCompletedHandler += value; }
+            remove { CommitReviewCompletedHandler -= value; }
         }
 
         public event CheckReviewCompletedEventHandler CheckReviewCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { CheckReviewCompletedHandler += value; }
+            remove { CheckReviewCompletedHandler -= value; }
         }
 
         public event ConfirmReviewCompletedEventHandler ConfirmReviewCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { ConfirmReviewCompletedHandler += value; }
+            remove { ConfirmReviewCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -141,18 +141,18 @@ namespace PrintServer.WmsImpl {
         /// that matches the method actually called.
         /// </summary>
         public event GetOccupyTaskInfoCompletedEventHandler GetOccupyTaskInfoCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { GetOccupyTaskInfoCompletedHandler += value; }
+            remove { GetOccupyTaskInfoCompletedHandler -= value; }
         }
 
         public event GetMoveInvcodeInfoCompletedEventHandler GetMoveInvcodeInfoCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { GetMoveInvcodeInfoCompletedHandler += value; }
+            remove { GetMoveInvcodeInfoCompletedHandler -= value; }
         }
 
         public event CheckMoveDownPalletCodeCompletedEventHandler CheckMoveDownPalletCodeCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { CheckMoveDownPalletCodeCompletedHandler += value; }
+            remove { CheckMoveDownPalletCodeCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -161,13 +161,13 @@ namespace PrintServer.WmsImpl {
         /// removed.
         /// </summary>
         public event ConfirmMoveDown_OldCompletedEventHandler ConfirmMoveDown_OldCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { ConfirmMoveDown_OldCompletedHandler += value; }
+            remove { ConfirmMoveDown_OldCompletedHandler -= value; }
         }
 
         public event GetOccupyTaskInfo_tjCompletedEventHandler GetOccupyTaskInfo_tjCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { GetOccupyTaskInfo_tjCompletedHandler += value; }
+            remove { GetOccupyTaskInfo_tjCompletedHandler -= value; }
         }
     }
 }

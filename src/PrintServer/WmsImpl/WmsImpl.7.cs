@@ -9,167 +9,164 @@ namespace PrintServer.WmsImpl {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WmsImplSoap", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WmsImpl : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         public event CheckFhTaskOccupyByPalletCode_zgCompletedEventHandler CheckFhTaskOccupyByPalletCode_zgCompleted {
-            add { jk += value; }
-            remove { jk -= value; }
+            add { CheckFhTaskOccupyByPalletCode_zgCompletedHandler += value; }
+            remove { CheckFhTaskOccupyByPalletCode_zgCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event CheckFhTaskOccupyByOrderCode_zgCompletedEventHandler CheckFhTaskOccupyByOrderCode_zgCompleted {
-            add { jl += value; }
-            remove { jl -= value; }
+            add { CheckFhTaskOccupyByOrderCode_zgCompletedHandler += value; }
+            remove { CheckFhTaskOccupyByOrderCode_zgCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetReviewTaskNum_zgCompletedEventHandler GetReviewTaskNum_zgCompleted {
-            add { jm += value; }
-            remove { jm -= value; }
+            add { GetReviewTaskNum_zgCompletedHandler += value; }
+            remove { GetReviewTaskNum_zgCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetReviewTaskNum_Order_zgCompletedEventHandler GetReviewTaskNum_Order_zgCompleted {
-            add { jn += value; }
-            remove { jn -= value; }
+            add { GetReviewTaskNum_Order_zgCompletedHandler += value; }
+            remove { GetReviewTaskNum_Order_zgCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ConfirmPick_bzCompletedEventHandler ConfirmPick_bzCompleted {
-            add { jo += value; }
-            remove { jo -= value; }
+            add { ConfirmPick_bzCompletedHandler += value; }
+            remove { ConfirmPick_bzCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event gettaskinfo_bzCompletedEventHandler gettaskinfo_bzCompleted {
-            add { jp += value; }
-            remove { jp -= value; }
+            add { gettaskinfo_bzCompletedHandler += value; }
+            remove { gettaskinfo_bzCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ConfirmTask_bzCompletedEventHandler ConfirmTask_bzCompleted {
-            add { jq += value; }
-            remove { jq -= value; }
+            add { ConfirmTask_bzCompletedHandler += value; }
+            remove { ConfirmTask_bzCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event CreateMoveTaskCompletedEventHandler CreateMoveTaskCompleted {
-            add { jr += value; }
-            remove { jr -= value; }
+            add { CreateMoveTaskCompletedHandler += value; }
+            remove { CreateMoveTaskCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetGroupNoCompletedEventHandler GetGroupNoCompleted {
-            add { js += value; }
-            remove { js -= value; }
+            add { GetGroupNoCompletedHandler += value; }
+            remove { GetGroupNoCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Create_Replenish_TimeCompletedEventHandler Create_Replenish_TimeCompleted {
-            add { jt += value; }
-            remove { jt -= value; }
+            add { Create_Replenish_TimeCompletedHandler += value; }
+            remove { Create_Replenish_TimeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event hz_zzlCompletedEventHandler hz_zzlCompleted {
-            add { ju += value; }
-            remove { ju -= value; }
+            add { hz_zzlCompletedHandler += value; }
+            remove { hz_zzlCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetPrasRuleCompletedEventHandler GetPrasRuleCompleted {
-            add { jv += value; }
-            remove { jv -= value; }
+            add { GetPrasRuleCompletedHandler += value; }
+            remove { GetPrasRuleCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Check_UniqueCodeCompletedEventHandler Check_UniqueCodeCompleted {
-            add { jw += value; }
-            remove { jw -= value; }
+            add { Check_UniqueCodeCompletedHandler += value; }
+            remove { Check_UniqueCodeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getBillType_ReceiptCompletedEventHandler getBillType_ReceiptCompleted {
-            add { jx += value; }
-            remove { jx -= value; }
+            add { getBillType_ReceiptCompletedHandler += value; }
+            remove { getBillType_ReceiptCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getBillType_Receipt_THCompletedEventHandler getBillType_Receipt_THCompleted {
-            add { jy += value; }
-            remove { jy -= value; }
+            add { getBillType_Receipt_THCompletedHandler += value; }
+            remove { getBillType_Receipt_THCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getScanUniqueCode_ReceiptCompletedEventHandler getScanUniqueCode_ReceiptCompleted {
-            add { jz += value; }
-            remove { jz -= value; }
+            add { getScanUniqueCode_ReceiptCompletedHandler += value; }
+            remove { getScanUniqueCode_ReceiptCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event PrasUniqueCodeCompletedEventHandler PrasUniqueCodeCompleted {
-            add { ka += value; }
-            remove { ka -= value; }
+            add { PrasUniqueCodeCompletedHandler += value; }
+            remove { PrasUniqueCodeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetUniqueFlagCompletedEventHandler GetUniqueFlagCompleted {
-            add { kb += value; }
-            remove { kb -= value; }
+            add { GetUniqueFlagCompletedHandler += value; }
+            remove { GetUniqueFlagCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event order_receive_PoCompletedEventHandler order_receive_PoCompleted {
-            add { kc += value; }
-            remove { kc -= value; }
+            add { order_receive_PoCompletedHandler += value; }
+            remove { order_receive_PoCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Create_Uptask_Diff_zgCompletedEventHandler Create_Uptask_Diff_zgCompleted {
-            add { kd += value; }
-            remove { kd -= value; }
+            add { Create_Uptask_Diff_zgCompletedHandler += value; }
+            remove { Create_Uptask_Diff_zgCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Create_Replenish_orderCompletedEventHandler Create_Replenish_orderCompleted {
-            add { ke += value; }
-            remove { ke -= value; }
+            add { Create_Replenish_orderCompletedHandler += value; }
+            remove { Create_Replenish_orderCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Create_Replenish_timeCompletedEventHandler Create_Replenish_timeCompleted {
-            add { kf += value; }
-            remove { kf -= value; }
+            add { Create_Replenish_timeCompletedHandler += value; }
+            remove { Create_Replenish_timeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Create_MoveTaskCompletedEventHandler Create_MoveTaskCompleted {
-            add { kg += value; }
-            remove { kg -= value; }
+            add { Create_MoveTaskCompletedHandler += value; }
+            remove { Create_MoveTaskCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Start_MoveTaskCompletedEventHandler Start_MoveTaskCompleted {
-            add { kh += value; }
-            remove { kh -= value; }
+            add { Start_MoveTaskCompletedHandler += value; }
+            remove { Start_MoveTaskCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Cancel_MoveTaskCompletedEventHandler Cancel_MoveTaskCompleted {
-            add { ki += value; }
-            remove { ki -= value; }
+            add { Cancel_MoveTaskCompletedHandler += value; }
+            remove { Cancel_MoveTaskCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event Create_CheckTaskCompletedEventHandler Create_CheckTaskCompleted {
-            add { kj += value; }
-            remove { kj -= value; }
+            add { Create_CheckTaskCompletedHandler += value; }
+            remove { Create_CheckTaskCompletedHandler -= value; }
         }
     }
 }

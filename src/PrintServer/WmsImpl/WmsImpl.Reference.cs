@@ -7,14 +7,14 @@ namespace PrintServer.WmsImpl {
             // type is needed before storing it. Combining onto a null list returns the new handler
             // itself, so the first subscriber needs no special case.
             add {
-                this.ed = ((UpdateVouch_OpenCompletedEventHandler)(System.Delegate.Combine(this.ed, value)));
+                this.UpdateVouch_OpenCompletedHandler = ((UpdateVouch_OpenCompletedEventHandler)(System.Delegate.Combine(this.UpdateVouch_OpenCompletedHandler, value)));
             }
             // Delegate.Remove drops the last matching occurrence of the handler. Removing a
             // handler that was never added leaves the list unchanged and throws nothing.
             remove {
                 // Once the last handler is removed, Remove returns null, so this field is null
                 // whenever UpdateVouch_OpenCompleted has no subscribers.
-                this.ed = ((UpdateVouch_OpenCompletedEventHandler)(System.Delegate.Remove(this.ed, value)));
+                this.UpdateVouch_OpenCompletedHandler = ((UpdateVouch_OpenCompletedEventHandler)(System.Delegate.Remove(this.UpdateVouch_OpenCompletedHandler, value)));
             }
         }
         
@@ -23,10 +23,10 @@ namespace PrintServer.WmsImpl {
             // Subscribing the same handler twice stores it twice, and it then runs twice when
             // InsertCheckVouch_OpenCompleted fires. Each remove takes off only one copy.
             add {
-                this.ee = ((InsertCheckVouch_OpenCompletedEventHandler)(System.Delegate.Combine(this.ee, value)));
+                this.InsertCheckVouch_OpenCompletedHandler = ((InsertCheckVouch_OpenCompletedEventHandler)(System.Delegate.Combine(this.InsertCheckVouch_OpenCompletedHandler, value)));
             }
             remove {
-                this.ee = ((InsertCheckVouch_OpenCompletedEventHandler)(System.Delegate.Remove(this.ee, value)));
+                this.InsertCheckVouch_OpenCompletedHandler = ((InsertCheckVouch_OpenCompletedEventHandler)(System.Delegate.Remove(this.InsertCheckVouch_OpenCompletedHandler, value)));
             }
         }
         
@@ -35,10 +35,10 @@ namespace PrintServer.WmsImpl {
             // Handlers run in the order they were added, because Combine appends to the end of the
             // invocation list.
             add {
-                this.ef = ((ConfirmCY_OpenCompletedEventHandler)(System.Delegate.Combine(this.ef, value)));
+                this.ConfirmCY_OpenCompletedHandler = ((ConfirmCY_OpenCompletedEventHandler)(System.Delegate.Combine(this.ConfirmCY_OpenCompletedHandler, value)));
             }
             remove {
-                this.ef = ((ConfirmCY_OpenCompletedEventHandler)(System.Delegate.Remove(this.ef, value)));
+                this.ConfirmCY_OpenCompletedHandler = ((ConfirmCY_OpenCompletedEventHandler)(System.Delegate.Remove(this.ConfirmCY_OpenCompletedHandler, value)));
             }
         }
         
@@ -47,10 +47,10 @@ namespace PrintServer.WmsImpl {
             // Delegates are immutable, so the add accessor builds a new list and replaces the
             // field. A copy of the list taken earlier still holds the old handlers.
             add {
-                this.eg = ((getConfigCompletedEventHandler)(System.Delegate.Combine(this.eg, value)));
+                this.getConfigCompletedHandler = ((getConfigCompletedEventHandler)(System.Delegate.Combine(this.getConfigCompletedHandler, value)));
             }
             remove {
-                this.eg = ((getConfigCompletedEventHandler)(System.Delegate.Remove(this.eg, value)));
+                this.getConfigCompletedHandler = ((getConfigCompletedEventHandler)(System.Delegate.Remove(this.getConfigCompletedHandler, value)));
             }
         }
         
@@ -59,22 +59,22 @@ namespace PrintServer.WmsImpl {
             // A null value passed to add leaves the stored list as it was, because Combine with a
             // null second argument returns the first.
             add {
-                this.eh = ((getErpStoreCompletedEventHandler)(System.Delegate.Combine(this.eh, value)));
+                this.getErpStoreCompletedHandler = ((getErpStoreCompletedEventHandler)(System.Delegate.Combine(this.getErpStoreCompletedHandler, value)));
             }
             remove {
-                this.eh = ((getErpStoreCompletedEventHandler)(System.Delegate.Remove(this.eh, value)));
+                this.getErpStoreCompletedHandler = ((getErpStoreCompletedEventHandler)(System.Delegate.Remove(this.getErpStoreCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetOrderInvInfoCompletedEventHandler GetOrderInvInfoCompleted {
             add {
-                this.ei = ((GetOrderInvInfoCompletedEventHandler)(System.Delegate.Combine(this.ei, value)));
+                this.GetOrderInvInfoCompletedHandler = ((GetOrderInvInfoCompletedEventHandler)(System.Delegate.Combine(this.GetOrderInvInfoCompletedHandler, value)));
             }
             // Remove matches on both target and method, so a lambda written again elsewhere is a
             // different delegate and will not unsubscribe the original.
             remove {
-                this.ei = ((GetOrderInvInfoCompletedEventHandler)(System.Delegate.Remove(this.ei, value)));
+                this.GetOrderInvInfoCompletedHandler = ((GetOrderInvInfoCompletedEventHandler)(System.Delegate.Remove(this.GetOrderInvInfoCompletedHandler, value)));
             }
         }
         
@@ -83,22 +83,22 @@ namespace PrintServer.WmsImpl {
             // Every completion event below follows the same pattern. Each one keeps its own
             // backing field, so subscribing to one never affects another.
             add {
-                this.ej = ((GetInfoCompletedEventHandler)(System.Delegate.Combine(this.ej, value)));
+                this.GetInfoCompletedHandler = ((GetInfoCompletedEventHandler)(System.Delegate.Combine(this.GetInfoCompletedHandler, value)));
             }
             remove {
-                this.ej = ((GetInfoCompletedEventHandler)(System.Delegate.Remove(this.ej, value)));
+                this.GetInfoCompletedHandler = ((GetInfoCompletedEventHandler)(System.Delegate.Remove(this.GetInfoCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event ConvertToYDCompletedEventHandler ConvertToYDCompleted {
             add {
-                this.ek = ((ConvertToYDCompletedEventHandler)(System.Delegate.Combine(this.ek, value)));
+                this.ConvertToYDCompletedHandler = ((ConvertToYDCompletedEventHandler)(System.Delegate.Combine(this.ConvertToYDCompletedHandler, value)));
             }
             // If a handler was added as part of a combined delegate, Remove with a single handler
             // only takes out that handler's last occurrence, not the whole group.
             remove {
-                this.ek = ((ConvertToYDCompletedEventHandler)(System.Delegate.Remove(this.ek, value)));
+                this.ConvertToYDCompletedHandler = ((ConvertToYDCompletedEventHandler)(System.Delegate.Remove(this.ConvertToYDCompletedHandler, value)));
             }
         }
         
@@ -107,30 +107,30 @@ namespace PrintServer.WmsImpl {
             // The read of the field, the Combine call and the write back are three separate steps
             // inside this accessor.
             add {
-                this.el = ((PushTransOwnerCompletedEventHandler)(System.Delegate.Combine(this.el, value)));
+                this.PushTransOwnerCompletedHandler = ((PushTransOwnerCompletedEventHandler)(System.Delegate.Combine(this.PushTransOwnerCompletedHandler, value)));
             }
             remove {
-                this.el = ((PushTransOwnerCompletedEventHandler)(System.Delegate.Remove(this.el, value)));
+                this.PushTransOwnerCompletedHandler = ((PushTransOwnerCompletedEventHandler)(System.Delegate.Remove(this.PushTransOwnerCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event FqTransOwnerCompletedEventHandler FqTransOwnerCompleted {
             add {
-                this.em = ((FqTransOwnerCompletedEventHandler)(System.Delegate.Combine(this.em, value)));
+                this.FqTransOwnerCompletedHandler = ((FqTransOwnerCompletedEventHandler)(System.Delegate.Combine(this.FqTransOwnerCompletedHandler, value)));
             }
             remove {
-                this.em = ((FqTransOwnerCompletedEventHandler)(System.Delegate.Remove(this.em, value)));
+                this.FqTransOwnerCompletedHandler = ((FqTransOwnerCompletedEventHandler)(System.Delegate.Remove(this.FqTransOwnerCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event ReConvertToYDCompletedEventHandler ReConvertToYDCompleted {
             add {
-                this.en = ((ReConvertToYDCompletedEventHandler)(System.Delegate.Combine(this.en, value)));
+                this.ReConvertToYDCompletedHandler = ((ReConvertToYDCompletedEventHandler)(System.Delegate.Combine(this.ReConvertToYDCompletedHandler, value)));
             }
             remove {
-                this.en = ((ReConvertToYDCompletedEventHandler)(System.Delegate.Remove(this.en, value)));
+                this.ReConvertToYDCompletedHandler = ((ReConvertToYDCompletedEventHandler)(System.Delegate.Remove(this.ReConvertToYDCompletedHandler, value)));
             }
         }
         
@@ -139,20 +139,20 @@ namespace PrintServer.WmsImpl {
             // As with the other events, a subscriber stays in the list until it is removed, so the
             // handler's target object is kept reachable by this list for that long.
             add {
-                this.eo = ((CheckTransOwnerFinishCompletedEventHandler)(System.Delegate.Combine(this.eo, value)));
+                this.CheckTransOwnerFinishCompletedHandler = ((CheckTransOwnerFinishCompletedEventHandler)(System.Delegate.Combine(this.CheckTransOwnerFinishCompletedHandler, value)));
             }
             remove {
-                this.eo = ((CheckTransOwnerFinishCompletedEventHandler)(System.Delegate.Remove(this.eo, value)));
+                this.CheckTransOwnerFinishCompletedHandler = ((CheckTransOwnerFinishCompletedEventHandler)(System.Delegate.Remove(this.CheckTransOwnerFinishCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event getInStockSingleInvcodeInfoCompletedEventHandler getInStockSingleInvcodeInfoCompleted {
             add {
-                this.ep = ((getInStockSingleInvcodeInfoCompletedEventHandler)(System.Delegate.Combine(this.ep, value)));
+                this.getInStockSingleInvcodeInfoCompletedHandler = ((getInStockSingleInvcodeInfoCompletedEventHandler)(System.Delegate.Combine(this.getInStockSingleInvcodeInfoCompletedHandler, value)));
             }
             remove {
-                this.ep = ((getInStockSingleInvcodeInfoCompletedEventHandler)(System.Delegate.Remove(this.ep, value)));
+                this.getInStockSingleInvcodeInfoCompletedHandler = ((getInStockSingleInvcodeInfoCompletedEventHandler)(System.Delegate.Remove(this.getInStockSingleInvcodeInfoCompletedHandler, value)));
             }
         }
         
@@ -162,20 +162,20 @@ namespace PrintServer.WmsImpl {
             // if Combine were given a delegate of another type. The event signature prevents that
             // at compile time.
             add {
-                this.eq = ((GetTask_CarCompletedEventHandler)(System.Delegate.Combine(this.eq, value)));
+                this.GetTask_CarCompletedHandler = ((GetTask_CarCompletedEventHandler)(System.Delegate.Combine(this.GetTask_CarCompletedHandler, value)));
             }
             remove {
-                this.eq = ((GetTask_CarCompletedEventHandler)(System.Delegate.Remove(this.eq, value)));
+                this.GetTask_CarCompletedHandler = ((GetTask_CarCompletedEventHandler)(System.Delegate.Remove(this.GetTask_CarCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event CheckNum_newCompletedEventHandler CheckNum_newCompleted {
             add {
-                this.er = ((CheckNum_newCompletedEventHandler)(System.Delegate.Combine(this.er, value)));
+                this.CheckNum_newCompletedHandler = ((CheckNum_newCompletedEventHandler)(System.Delegate.Combine(this.CheckNum_newCompletedHandler, value)));
             }
             remove {
-                this.er = ((CheckNum_newCompletedEventHandler)(System.Delegate.Remove(this.er, value)));
+                this.CheckNum_newCompletedHandler = ((CheckNum_newCompletedEventHandler)(System.Delegate.Remove(this.CheckNum_newCompletedHandler, value)));
             }
         }
         
@@ -184,40 +184,40 @@ namespace PrintServer.WmsImpl {
             // Adding and then removing the same handler returns the field to its earlier list, or
             // to null if the list was empty before.
             add {
-                this.es = ((ConfirmPick_CarCompletedEventHandler)(System.Delegate.Combine(this.es, value)));
+                this.ConfirmPick_CarCompletedHandler = ((ConfirmPick_CarCompletedEventHandler)(System.Delegate.Combine(this.ConfirmPick_CarCompletedHandler, value)));
             }
             remove {
-                this.es = ((ConfirmPick_CarCompletedEventHandler)(System.Delegate.Remove(this.es, value)));
+                this.ConfirmPick_CarCompletedHandler = ((ConfirmPick_CarCompletedEventHandler)(System.Delegate.Remove(this.ConfirmPick_CarCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event DeletePick_CarCompletedEventHandler DeletePick_CarCompleted {
             add {
-                this.et = ((DeletePick_CarCompletedEventHandler)(System.Delegate.Combine(this.et, value)));
+                this.DeletePick_CarCompletedHandler = ((DeletePick_CarCompletedEventHandler)(System.Delegate.Combine(this.DeletePick_CarCompletedHandler, value)));
             }
             remove {
-                this.et = ((DeletePick_CarCompletedEventHandler)(System.Delegate.Remove(this.et, value)));
+                this.DeletePick_CarCompletedHandler = ((DeletePick_CarCompletedEventHandler)(System.Delegate.Remove(this.DeletePick_CarCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event ConfirmTask_CarCompletedEventHandler ConfirmTask_CarCompleted {
             add {
-                this.eu = ((ConfirmTask_CarCompletedEventHandler)(System.Delegate.Combine(this.eu, value)));
+                this.ConfirmTask_CarCompletedHandler = ((ConfirmTask_CarCompletedEventHandler)(System.Delegate.Combine(this.ConfirmTask_CarCompletedHandler, value)));
             }
             remove {
-                this.eu = ((ConfirmTask_CarCompletedEventHandler)(System.Delegate.Remove(this.eu, value)));
+                this.ConfirmTask_CarCompletedHandler = ((ConfirmTask_CarCompletedEventHandler)(System.Delegate.Remove(this.ConfirmTask_CarCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event CheckTask_CarCompletedEventHandler CheckTask_CarCompleted {
             add {
-                this.ev = ((CheckTask_CarCompletedEventHandler)(System.Delegate.Combine(this.ev, value)));
+                this.CheckTask_CarCompletedHandler = ((CheckTask_CarCompletedEventHandler)(System.Delegate.Combine(this.CheckTask_CarCompletedHandler, value)));
             }
             remove {
-                this.ev = ((CheckTask_CarCompletedEventHandler)(System.Delegate.Remove(this.ev, value)));
+                this.CheckTask_CarCompletedHandler = ((CheckTask_CarCompletedEventHandler)(System.Delegate.Remove(this.CheckTask_CarCompletedHandler, value)));
             }
         }
         
@@ -226,30 +226,30 @@ namespace PrintServer.WmsImpl {
             // Passing null to remove is allowed. Delegate.Remove returns the source list unchanged
             // in that case.
             add {
-                this.ew = ((DeleteSo_order_carCompletedEventHandler)(System.Delegate.Combine(this.ew, value)));
+                this.DeleteSo_order_carCompletedHandler = ((DeleteSo_order_carCompletedEventHandler)(System.Delegate.Combine(this.DeleteSo_order_carCompletedHandler, value)));
             }
             remove {
-                this.ew = ((DeleteSo_order_carCompletedEventHandler)(System.Delegate.Remove(this.ew, value)));
+                this.DeleteSo_order_carCompletedHandler = ((DeleteSo_order_carCompletedEventHandler)(System.Delegate.Remove(this.DeleteSo_order_carCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event CheckTransOwnerStatusCompletedEventHandler CheckTransOwnerStatusCompleted {
             add {
-                this.ex = ((CheckTransOwnerStatusCompletedEventHandler)(System.Delegate.Combine(this.ex, value)));
+                this.CheckTransOwnerStatusCompletedHandler = ((CheckTransOwnerStatusCompletedEventHandler)(System.Delegate.Combine(this.CheckTransOwnerStatusCompletedHandler, value)));
             }
             remove {
-                this.ex = ((CheckTransOwnerStatusCompletedEventHandler)(System.Delegate.Remove(this.ex, value)));
+                this.CheckTransOwnerStatusCompletedHandler = ((CheckTransOwnerStatusCompletedEventHandler)(System.Delegate.Remove(this.CheckTransOwnerStatusCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event getSingleStorageCompletedEventHandler getSingleStorageCompleted {
             add {
-                this.ey = ((getSingleStorageCompletedEventHandler)(System.Delegate.Combine(this.ey, value)));
+                this.getSingleStorageCompletedHandler = ((getSingleStorageCompletedEventHandler)(System.Delegate.Combine(this.getSingleStorageCompletedHandler, value)));
             }
             remove {
-                this.ey = ((getSingleStorageCompletedEventHandler)(System.Delegate.Remove(this.ey, value)));
+                this.getSingleStorageCompletedHandler = ((getSingleStorageCompletedEventHandler)(System.Delegate.Remove(this.getSingleStorageCompletedHandler, value)));
             }
         }
         
@@ -258,40 +258,40 @@ namespace PrintServer.WmsImpl {
             // Handlers for each gather-wave event are stored separately, so add, join and delete
             // completions can each be observed on their own.
             add {
-                this.ez = ((InCar_AddGatherWaveCompletedEventHandler)(System.Delegate.Combine(this.ez, value)));
+                this.InCar_AddGatherWaveCompletedHandler = ((InCar_AddGatherWaveCompletedEventHandler)(System.Delegate.Combine(this.InCar_AddGatherWaveCompletedHandler, value)));
             }
             remove {
-                this.ez = ((InCar_AddGatherWaveCompletedEventHandler)(System.Delegate.Remove(this.ez, value)));
+                this.InCar_AddGatherWaveCompletedHandler = ((InCar_AddGatherWaveCompletedEventHandler)(System.Delegate.Remove(this.InCar_AddGatherWaveCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event GetGatherNoCompletedEventHandler GetGatherNoCompleted {
             add {
-                this.fa = ((GetGatherNoCompletedEventHandler)(System.Delegate.Combine(this.fa, value)));
+                this.GetGatherNoCompletedHandler = ((GetGatherNoCompletedEventHandler)(System.Delegate.Combine(this.GetGatherNoCompletedHandler, value)));
             }
             remove {
-                this.fa = ((GetGatherNoCompletedEventHandler)(System.Delegate.Remove(this.fa, value)));
+                this.GetGatherNoCompletedHandler = ((GetGatherNoCompletedEventHandler)(System.Delegate.Remove(this.GetGatherNoCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event InCar_DeleteGatherWaveCompletedEventHandler InCar_DeleteGatherWaveCompleted {
             add {
-                this.fb = ((InCar_DeleteGatherWaveCompletedEventHandler)(System.Delegate.Combine(this.fb, value)));
+                this.InCar_DeleteGatherWaveCompletedHandler = ((InCar_DeleteGatherWaveCompletedEventHandler)(System.Delegate.Combine(this.InCar_DeleteGatherWaveCompletedHandler, value)));
             }
             remove {
-                this.fb = ((InCar_DeleteGatherWaveCompletedEventHandler)(System.Delegate.Remove(this.fb, value)));
+                this.InCar_DeleteGatherWaveCompletedHandler = ((InCar_DeleteGatherWaveCompletedEventHandler)(System.Delegate.Remove(this.InCar_DeleteGatherWaveCompletedHandler, value)));
             }
         }
         
         /// <remarks/>
         public event InCar_JoinGatherWaveCompletedEventHandler InCar_JoinGatherWaveCompleted {
             add {
-                this.fc = ((InCar_JoinGatherWaveCompletedEventHandler)(System.Delegate.Combine(this.fc, value)));
+                this.InCar_JoinGatherWaveCompletedHandler = ((InCar_JoinGatherWaveCompletedEventHandler)(System.Delegate.Combine(this.InCar_JoinGatherWaveCompletedHandler, value)));
             }
             remove {
-                this.fc = ((InCar_JoinGatherWaveCompletedEventHandler)(System.Delegate.Remove(this.fc, value)));
+                this.InCar_JoinGatherWaveCompletedHandler = ((InCar_JoinGatherWaveCompletedEventHandler)(System.Delegate.Remove(this.InCar_JoinGatherWaveCompletedHandler, value)));
             }
         }
         
@@ -301,10 +301,10 @@ namespace PrintServer.WmsImpl {
             // The list is not reset between calls, so a handler added once receives every later
             // completion.
             add {
-                this.fd = ((UploadPictureCompletedEventHandler)(System.Delegate.Combine(this.fd, value)));
+                this.UploadPictureCompletedHandler = ((UploadPictureCompletedEventHandler)(System.Delegate.Combine(this.UploadPictureCompletedHandler, value)));
             }
             remove {
-                this.fd = ((UploadPictureCompletedEventHandler)(System.Delegate.Remove(this.fd, value)));
+                this.UploadPictureCompletedHandler = ((UploadPictureCompletedEventHandler)(System.Delegate.Remove(this.UploadPictureCompletedHandler, value)));
             }
         }
         
@@ -313,10 +313,10 @@ namespace PrintServer.WmsImpl {
             // This event has its own list, separate from UploadPictureCompleted. A handler that
             // should see both kinds of upload has to subscribe to each one.
             add {
-                this.fe = ((UploadPicture_AddCompletedEventHandler)(System.Delegate.Combine(this.fe, value)));
+                this.UploadPicture_AddCompletedHandler = ((UploadPicture_AddCompletedEventHandler)(System.Delegate.Combine(this.UploadPicture_AddCompletedHandler, value)));
             }
             remove {
-                this.fe = ((UploadPicture_AddCompletedEventHandler)(System.Delegate.Remove(this.fe, value)));
+                this.UploadPicture_AddCompletedHandler = ((UploadPicture_AddCompletedEventHandler)(System.Delegate.Remove(this.UploadPicture_AddCompletedHandler, value)));
             }
         }
     }

@@ -4,4 +4,26 @@ namespace PrintServer.WmsImpl
     public delegate void delete_ByBoxcodeCompletedEventHandler(
       object sender,
       delete_ByBoxcodeCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class delete_ByBoxcodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal delete_ByBoxcodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
 }

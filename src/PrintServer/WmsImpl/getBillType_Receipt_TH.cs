@@ -4,4 +4,26 @@ namespace PrintServer.WmsImpl
     public delegate void getBillType_Receipt_THCompletedEventHandler(
       object sender,
       getBillType_Receipt_THCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class getBillType_Receipt_THCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal getBillType_Receipt_THCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public string[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
 }

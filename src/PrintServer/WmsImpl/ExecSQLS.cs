@@ -1,0 +1,7 @@
+namespace PrintServer.WmsImpl
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void ExecSQLSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void ExecSQLS_SignCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}

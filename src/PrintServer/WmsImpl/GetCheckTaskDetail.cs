@@ -1,0 +1,9 @@
+namespace PrintServer.WmsImpl
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetCheckTaskDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetCheckTaskDetail_BomCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetCheckTaskDetail_OpenCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace PrintServer.WmsImpl
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetNewCheckTaskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetNewCheckTask_BomCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}

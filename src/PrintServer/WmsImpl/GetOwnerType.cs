@@ -1,0 +1,5 @@
+namespace PrintServer.WmsImpl
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetOwnerTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}
