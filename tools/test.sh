@@ -13,5 +13,7 @@ if [ ${#need[@]} -gt 0 ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 
+bash tools/browser.sh
+
 dotnet build PrintSystem.sln
 MONO_IOMAP=all xvfb-run -a dotnet test PrintSystem.sln --no-build

@@ -388,10 +388,10 @@ public class Renderer
         {
             Box = new Rect()
             {
-                X = box.X,
-                Y = box.Y,
-                Width = box.Width,
-                Height = box.Height,
+                X = (float)box.X,
+                Y = (float)box.Y,
+                Width = (float)box.Width,
+                Height = (float)box.Height,
             },
             Root = JsonConvert.DeserializeObject<Node>(resultJson),
         };
