@@ -9,8 +9,6 @@ namespace PrintServer.WmsImpl {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="WmsImplSoap", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class WmsImpl : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -319,5 +319,51 @@ namespace PrintServer.WmsImpl {
                 this.UploadPicture_AddCompletedHandler = ((UploadPicture_AddCompletedEventHandler)(System.Delegate.Remove(this.UploadPicture_AddCompletedHandler, value)));
             }
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QueryData_Sign", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] QueryData_Sign(string sqltxt, string DBNo, string timestamp, string sign) {
+            object[] results = this.Invoke("QueryData_Sign", new object[] {
+                        sqltxt,
+                        DBNo,
+                        timestamp,
+                        sign});
+            return ((string[][])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QueryData_Column", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        public string[][] QueryData_Column(string sqltxt, string DBNo) {
+            object[] results = this.Invoke("QueryData_Column", new object[] {
+                        sqltxt,
+                        DBNo});
+            return ((string[][])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ExecSQL_Sign", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] ExecSQL_Sign(string sqltxt, string DBNo, string timestamp, string sign) {
+            object[] results = this.Invoke("ExecSQL_Sign", new object[] {
+                        sqltxt,
+                        DBNo,
+                        timestamp,
+                        sign});
+            return ((string[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getConfig", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] getConfig(string DBNo, string MenuID, string TempletID, string UserID) {
+            object[] results = this.Invoke("getConfig", new object[] {
+                        DBNo,
+                        MenuID,
+                        TempletID,
+                        UserID});
+            return ((string[])(results[0]));
+        }
     }
 }

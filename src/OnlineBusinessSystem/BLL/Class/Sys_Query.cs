@@ -548,3 +548,70 @@ namespace OnlineBusinessSystem.BLL.Class
         }
     }
 }
+namespace OnlineBusinessSystem.BLL.Class
+{
+    /// <summary>
+    /// One menu's query: the main list (TableName ... IsDistinct) and its detail list (the ...Det
+    /// twins).
+    /// </summary>
+    [Serializable]
+    public class Sys_Query : Sys_Query_Templet
+    {
+        public Sys_Query()
+        {
+            excludeList = new ArrayList { "Flwid", "colCount", "excludeList", "primaryKey", "endString" };
+            base.primaryKey = primaryKey;
+            endString = " ";
+        }
+        public string[] primaryKey { get { return new string[] { "MenuID", "TempletID" }; } }
+        public string MenuID = string.Empty;
+        public string TempletID = string.Empty;
+        public string MenuName = string.Empty;
+        public string QueryType = string.Empty;
+        public string TableName = string.Empty;
+        public string FromCondition = string.Empty;
+        public string WhereCondition = string.Empty;
+        public string GroupByCondition = string.Empty;
+        public string HavingCondition = string.Empty;
+        public string IsDistinct = string.Empty;
+        public string TableNameDet = string.Empty;
+        public string FromConditionDet = string.Empty;
+        public string WhereConditionDet = string.Empty;
+        public string GroupByConditionDet = string.Empty;
+        public string HavingConditionDet = string.Empty;
+        public string IsDistinctDet = string.Empty;
+    }
+
+    /// <summary>
+    /// One column of a menu's main query list, keyed by MenuID and TempletID.
+    /// </summary>
+    [Serializable]
+    public class Sys_QueryDe : Sys_Query_Templet
+    {
+        public Sys_QueryDe()
+        {
+            excludeList = new ArrayList { "Flwid", "colCount", "excludeList", "primaryKey", "endString" };
+            base.primaryKey = primaryKey;
+            endString = " ";
+        }
+        public string[] primaryKey { get { return new string[] { "MenuID", "TempletID" }; } }
+        public string TempletID = string.Empty;
+        public string MenuID = string.Empty;
+        public string TableName = string.Empty;
+        public string ColName = string.Empty;
+        public string CustomCol = string.Empty;
+        public string ConditionRefer = string.Empty;
+        public string ColRemark = string.Empty;
+        public string ColWidth = string.Empty;
+        public string IsNumber = string.Empty;
+        public string IsGroupBy = string.Empty;
+        public string DisplayOrders = string.Empty;
+        public string QueryType = string.Empty;
+        public string SortOrder = string.Empty;
+        public string SortType = string.Empty;
+        public string IsReturnCol = string.Empty;
+        public string IsSubTotal = string.Empty;
+        public string ParamFlag = string.Empty;
+        public string WhereFlag = string.Empty;
+    }
+}
