@@ -1139,5 +1139,16 @@ namespace WmsPrint
             }
             return dir;
         }
+        /// <summary>
+        /// Sets the text of the report's object of that name, where there is one.
+        /// </summary>
+        public void SetValue(FastReport.Report report, String name, String value)
+        {
+            FastReport.TextObject textObject = report.FindObject(name) as FastReport.TextObject;
+            if (textObject != null)
+            {
+                textObject.Text = value;
+            }
+        }
     }
 }

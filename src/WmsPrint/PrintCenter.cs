@@ -1668,5 +1668,30 @@ namespace WmsPrint
             }
             return dir;
         }
+        /// <summary>
+        /// Sets the text of the report's object of that name, where there is one.
+        /// </summary>
+        public void SetValue(FastReport.Report report, String name, String value)
+        {
+            FastReport.TextObject textObject = report.FindObject(name) as FastReport.TextObject;
+            if (textObject != null)
+            {
+                textObject.Text = value;
+            }
+        }
+        /// <summary>
+        /// Puts value in place of the expression (e.g. "[主数据.数量]") in the text objects that hold it.
+        /// </summary>
+        public void SetValue_Foot(FastReport.Report report, String expression, String value)
+        {
+            foreach (FastReport.Base item in report.AllObjects)
+            {
+                FastReport.TextObject textObject = item as FastReport.TextObject;
+                if (textObject != null && textObject.Text.Contains(expression))
+                {
+                    textObject.Text = textObject.Text.Replace(expression, value);
+                }
+            }
+        }
     }
 }
