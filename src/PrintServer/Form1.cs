@@ -57,16 +57,18 @@ namespace PrintServer
             sender.DoPrint();
         };
 
+        // The form lives hidden in the tray, and PerformClick does nothing on a hidden button, so
+        // the handlers are called directly.
         private Action<Button, string> btn_click = (sender, printCenter) =>
         {
             sender.Tag = printCenter;
-            sender.PerformClick();
+            ((Form1)sender.FindForm()).button1_Click(sender, EventArgs.Empty);
         };
 
         private Action<Button, string> btnBoxCode_click = (sender, printCenter) =>
         {
             sender.Tag = printCenter;
-            sender.PerformClick();
+            ((Form1)sender.FindForm()).button2_Click(sender, EventArgs.Empty);
         };
         public string GetExeDir()
         {

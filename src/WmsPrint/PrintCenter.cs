@@ -1680,18 +1680,30 @@ namespace WmsPrint
             }
         }
         /// <summary>
-        /// Puts value in place of the expression (e.g. "[主数据.数量]") in the text objects that hold it.
+        /// Puts value in place of the expression (e.g. "[主数据.数量]") in the text objects outside
+        /// data bands that hold it; inside a data band the expression stays, to be filled per row.
         /// </summary>
         public void SetValue_Foot(FastReport.Report report, String expression, String value)
         {
             foreach (FastReport.Base item in report.AllObjects)
             {
                 FastReport.TextObject textObject = item as FastReport.TextObject;
-                if (textObject != null && textObject.Text.Contains(expression))
+                if (textObject != null && textObject.Text.Contains(expression) && !InDataBand(textObject))
                 {
                     textObject.Text = textObject.Text.Replace(expression, value);
                 }
             }
+        }
+        private static bool InDataBand(FastReport.Base item)
+        {
+            for (FastReport.Base parent = item.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is FastReport.DataBand)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
     }
 }

@@ -19,6 +19,17 @@ namespace FastReport
     public class Base
     {
         internal XElement Element;
+        internal Report Report;
+
+        /// <summary>The named object that holds this one; null for a page.</summary>
+        public Base Parent
+        {
+            get
+            {
+                XElement parent = Element.Ancestors().FirstOrDefault(e => e.Attribute("Name") != null);
+                return parent == null ? null : Report.Wrap(parent);
+            }
+        }
 
         public string Name
         {
@@ -92,7 +103,7 @@ namespace FastReport
             return document.Declaration + Environment.NewLine + document.ToString();
         }
 
-        private Base Wrap(XElement element)
+        internal Base Wrap(XElement element)
         {
             Base result;
             if (!objects.TryGetValue(element, out result))
@@ -106,6 +117,7 @@ namespace FastReport
                     default: result = new Base(); break;
                 }
                 result.Element = element;
+                result.Report = this;
                 objects.Add(element, result);
             }
             return result;
@@ -207,7 +219,7 @@ namespace FastReport
             string folder = Path.Combine(root, string.IsNullOrEmpty(PrintSettings.Printer) ? "default" : PrintSettings.Printer);
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllText(file, prepared, Encoding.UTF8);
+            File.WriteAllText(file, prepared, new UTF8Encoding(false));
         }
     }
 }

@@ -8,8 +8,9 @@ namespace OnlineBusinessSystem.BLL.Class
 {
     /// <summary>
     /// Base of the configuration row classes. Each public string field is a column of the table
-    /// named after the class (e.g. Sys_QueryDe_Print reads sys_queryde_print); names listed in
-    /// excludeList are not columns. Column names match fields without regard to case.
+    /// named after the class (e.g. Sys_QueryDe_Print reads sys_queryde_print); the members named in
+    /// excludeList (exactly: "primaryKey" is not "PrimaryKey") are not columns. Column names from
+    /// the database match fields without regard to case.
     /// </summary>
     [Serializable]
     public class Sys_Query_Templet
@@ -22,11 +23,6 @@ namespace OnlineBusinessSystem.BLL.Class
         public virtual Dictionary<string, object> GetDefaultValue()
         {
             return new Dictionary<string, object>();
-        }
-
-        private static bool Contains(ArrayList list, string name)
-        {
-            return list != null && list.Cast<object>().Any(o => string.Equals(Convert.ToString(o), name, StringComparison.OrdinalIgnoreCase));
         }
 
         private FieldInfo Field(string name)
@@ -43,7 +39,7 @@ namespace OnlineBusinessSystem.BLL.Class
         {
             ArrayList exclude = excludeList ?? this.excludeList;
             return GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
-                .Where(f => f.FieldType == typeof(string) && !Contains(exclude, f.Name))
+                .Where(f => f.FieldType == typeof(string) && (exclude == null || !exclude.Contains(f.Name)))
                 .Select(f => f.Name).ToArray();
         }
 
