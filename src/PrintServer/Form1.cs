@@ -120,7 +120,8 @@ namespace PrintServer
                     Encoding encode = Encoding.UTF8;
                     byte[] bytes_in = encode.GetBytes(json);
                     json = Convert.ToBase64String(bytes_in, 0, bytes_in.Length);
-                    StartProcess(GetExeDir() + "\\WmsUpdate.exe", json);
+                    // Combined with the platform's separator, so Mono finds the updater too.
+                    StartProcess(Path.Combine(Application.StartupPath, "WmsUpdate.exe"), json);
                     Process.GetCurrentProcess().Kill();
                 }
             }
