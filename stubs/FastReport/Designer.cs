@@ -1,6 +1,6 @@
 // Stand-in for the FastReport .NET report designer (see Report.cs): a window over the report's
-// XML. What is typed in its editor is what Report.SaveToString returns; its Open, Save and Save As
-// buttons raise the commands' CustomAction.
+// XML. What is typed in its editor is what Report.SaveToString returns; its File menu's Open, Save
+// and Save As raise the commands' CustomAction.
 using System;
 using System.Windows.Forms;
 
@@ -28,6 +28,8 @@ namespace FastReport.Design
     {
         public ToolStripMenuItem miFileNew = new ToolStripMenuItem("New");
         public ToolStripMenuItem miFileOpen = new ToolStripMenuItem("Open");
+        public ToolStripMenuItem miFileSave = new ToolStripMenuItem("Save");
+        public ToolStripMenuItem miFileSaveAs = new ToolStripMenuItem("Save As");
     }
 }
 
@@ -53,10 +55,10 @@ namespace FastReport.Design.StandardDesigner
             tabs.Controls.Add(editor);
             Controls.Add(tabs);
             ToolStripMenuItem file = new ToolStripMenuItem("File");
-            ToolStripMenuItem save = new ToolStripMenuItem("Save", null, (s, e) => cmdSave.Invoke(this));
-            ToolStripMenuItem saveAs = new ToolStripMenuItem("Save As", null, (s, e) => cmdSaveAs.Invoke(this));
             MainMenu.miFileOpen.Click += (s, e) => cmdOpen.Invoke(this);
-            file.DropDownItems.AddRange(new ToolStripItem[] { MainMenu.miFileNew, MainMenu.miFileOpen, save, saveAs });
+            MainMenu.miFileSave.Click += (s, e) => cmdSave.Invoke(this);
+            MainMenu.miFileSaveAs.Click += (s, e) => cmdSaveAs.Invoke(this);
+            file.DropDownItems.AddRange(new ToolStripItem[] { MainMenu.miFileNew, MainMenu.miFileOpen, MainMenu.miFileSave, MainMenu.miFileSaveAs });
             menu.Items.Add(file);
             menu.Dock = DockStyle.Top;
             Controls.Add(menu);

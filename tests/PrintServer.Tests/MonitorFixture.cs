@@ -1,45 +1,96 @@
 using System;
-using System.Net;
-using System.Reflection;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading;
-using System.Windows.Forms;
-using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace PrintServer.Tests
 {
     /// <summary>
-    /// The print monitor as Program runs it: Form1 in Application.Run on an STA thread, listening
-    /// on port 1777.
+    /// The print monitor started as a user starts it (PrintServer.exe under Mono, on the Xvfb
+    /// display the tests run in), in a working folder of its own, printing to a spool folder of
+    /// its own, and answered over HTTP on port 1777.
     /// </summary>
     public class MonitorFixture : IDisposable
     {
-        public Form1 Form;
-        private readonly Thread thread;
+        public static readonly string ExeDir = AppDomain.CurrentDomain.BaseDirectory;
+        public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "monitor-" + Guid.NewGuid().ToString("N"));
+        public string SpoolDir { get { return Path.Combine(WorkDir, "spool"); } }
+        private static readonly HttpClient Http = new HttpClient { Timeout = TimeSpan.FromMinutes(2), DefaultRequestHeaders = { ExpectContinue = false } };
+        public readonly Process Process;
 
         public MonitorFixture()
         {
-            ManualResetEvent loaded = new ManualResetEvent(false);
-            thread = new Thread(() =>
+            Directory.CreateDirectory(WorkDir);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(ExeDir, "PrintServer.exe") + "\"")
             {
-                Form = new Form1();
-                Form.Load += (s, e) => loaded.Set();
-                Application.Run(Form);
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            loaded.WaitOne(TimeSpan.FromSeconds(60));
+                WorkingDirectory = WorkDir,
+                UseShellExecute = false,
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            start.EnvironmentVariables["FASTREPORT_SPOOL"] = SpoolDir;
+            Process = Process.Start(start);
         }
 
-        public T Field<T>(string name)
+        /// <summary>Waits until the monitor answers, or has exited.</summary>
+        public void WaitUntilListening()
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            for (int i = 0; i < 120 && !Process.HasExited; i++)
+            {
+                try
+                {
+                    Post(new JObject { ["method"] = "GetPrinterList" });
+                    return;
+                }
+                catch (Exception)
+                {
+                    Thread.Sleep(500);
+                }
+            }
+        }
+
+        /// <summary>POSTs the request as the web WMS does: data=JSON, URL-encoded twice.</summary>
+        public JObject Post(JObject request)
+        {
+            string data = Uri.EscapeDataString(Uri.EscapeDataString(request.ToString()));
+            HttpResponseMessage response = Http.PostAsync("http://localhost:1777/", new StringContent("data=" + data, Encoding.UTF8, "application/x-www-form-urlencoded")).Result;
+            return JObject.Parse(response.Content.ReadAsStringAsync().Result);
+        }
+
+        public JObject Post(HttpContent content)
+        {
+            return JObject.Parse(Http.PostAsync("http://localhost:1777/", content).Result.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>The texts printed to the printer, oldest first.</summary>
+        public string[] Printed(string printer)
+        {
+            string folder = Path.Combine(SpoolDir, printer);
+            return Directory.Exists(folder) ? Directory.GetFiles(folder).OrderBy(f => f).Select(File.ReadAllText).ToArray() : new string[0];
         }
 
         public void Dispose()
         {
-            Form.Invoke(new Action(Form.Close));
-            thread.Join(TimeSpan.FromSeconds(10));
+            if (!Process.HasExited)
+            {
+                Process.Kill();
+            }
+            Process.WaitForExit();
+            Directory.Delete(WorkDir, true);
+        }
+    }
+
+    /// <summary>A monitor that is up and listening when the tests start.</summary>
+    public class ListeningMonitorFixture : MonitorFixture
+    {
+        public ListeningMonitorFixture()
+        {
+            WaitUntilListening();
         }
     }
 }

@@ -1,25 +1,234 @@
 using System;
-using System.Windows.Forms;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using WmsConn;
 using Xunit;
 
 namespace PrintServer.Tests
 {
-    public class MonitorTests : IClassFixture<MonitorFixture>
+    /// <summary>Each request method of the monitor, end to end against the stand-in service.</summary>
+    public class MonitorTests : IClassFixture<ListeningMonitorFixture>
     {
         private readonly MonitorFixture monitor;
+        private readonly WmsConnDB db = new WmsConnDB();
 
-        public MonitorTests(MonitorFixture monitor)
+        public MonitorTests(ListeningMonitorFixture monitor)
         {
             this.monitor = monitor;
         }
 
-        [Fact]
-        public void Probe()
+        static string Base64(string text)
         {
-            Button b = monitor.Field<Button>("button1");
-            bool visible = false, canSelect = false;
-            monitor.Form.Invoke(new Action(() => { visible = monitor.Form.Visible; canSelect = b.CanSelect; }));
-            Assert.Equal("x", visible + " " + canSelect);
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
+        }
+
+        static JObject Request(string method, string printer)
+        {
+            return new JObject { ["method"] = method, ["printerName"] = Base64(printer), ["userID"] = "u1", ["userName"] = "张三", ["DBNo"] = "01" };
+        }
+
+        string Value(string sql)
+        {
+            return db.QueryData(sql, "01")[1, 0];
+        }
+
+        [Fact]
+        public void PrintReportPrintsRowsAndCountsPrints()
+        {
+            string before = Value("select printcnt from stock where invcode = 'A001'");
+            JObject request = Request("Print", "report");
+            request["menuID"] = "M01";
+            request["templetID"] = "00001";
+            request["primaryKey"] = "invcode";
+            request["primaryValue"] = "A001,A002";
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            string printed = Assert.Single(monitor.Printed("report"));
+            Assert.Contains("库存报表", printed);
+            Assert.Contains("A001\t5\nA002\t7", printed);
+            Assert.Equal(int.Parse(before) + 1, int.Parse(Value("select printcnt from stock where invcode = 'A001'")));
+            Assert.Equal("Y", Value("select printflag from stock where invcode = 'A002'"));
+        }
+
+        [Fact]
+        public void PrintMasterDetailPrintsEachOrderWithTotals()
+        {
+            JObject request = Request("Print", "orders");
+            request["menuID"] = "M02";
+            request["templetID"] = "00001";
+            request["primaryKey"] = "orderno";
+            request["primaryValue"] = "SO1,SO2";
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            string[] printed = monitor.Printed("orders");
+            Assert.Equal(2, printed.Length);
+            Assert.Equal(new[] { "客户:华东商贸", "6.5", "1", "张三", "A001\t螺栓\t2.5", "A002\t螺母\t4", "\t合计:\t6.50" }, printed[0].Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.Contains("客户:西部物流", printed[1]);
+            Assert.Equal("u1", Value("select printman from so_order where orderno = 'SO1'"));
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Value("select printdate from so_order where orderno = 'SO2'"));
+        }
+
+        [Fact]
+        public void PrintRefusesMissingTemplateAndMissingRows()
+        {
+            JObject request = Request("Print", "refused");
+            request["menuID"] = "M02";
+            request["templetID"] = "99999";
+            request["primaryKey"] = "orderno";
+            request["primaryValue"] = "SO1";
+            JObject answer = monitor.Post(request);
+            Assert.Equal("1", (string)answer["errNo"]);
+            Assert.Equal("打印模板不存在", (string)answer["errMsg"]);
+
+            request["templetID"] = "00001";
+            request["primaryValue"] = "NONE";
+            answer = monitor.Post(request);
+            Assert.Equal("-1", (string)answer["errNo"]);
+            Assert.Equal("主表无记录可查询", (string)answer["errMsg"]);
+            Assert.Empty(monitor.Printed("refused"));
+        }
+
+        [Fact]
+        public void DesignOpensDesignerWindow()
+        {
+            JObject request = Request("Design", "none");
+            request["menuID"] = "M01";
+            request["templetID"] = "00001";
+            request["url"] = "http://localhost:5080/WmsImpl.asmx";
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            ProcessStartInfo xwininfo = new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+            using (Process windows = Process.Start(xwininfo))
+            {
+                Assert.Contains("\"打印模板设计\"", windows.StandardOutput.ReadToEnd());
+            }
+        }
+
+        [Fact]
+        public void GetPrinterListAnswersTheInstalledPrinters()
+        {
+            JObject answer = monitor.Post(new JObject { ["method"] = "GetPrinterList" });
+
+            Assert.Equal("0", (string)answer["errNo"]);
+            Assert.Equal(LocalPrinter.GetLocalPrinters(), answer["data"].ToObject<string[]>());
+        }
+
+        [Fact]
+        public void SaveVideoDownloadsIntoProgramFolder()
+        {
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add("http://127.0.0.1:18090/");
+            server.Start();
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                HttpListenerContext context = server.GetContext();
+                context.Response.StatusCode = context.Request.Url.AbsolutePath == "/clip.webm" ? 200 : 404;
+                context.Response.Close(Encoding.ASCII.GetBytes("clip bytes"), false);
+            });
+            JObject request = Request("SaveVideo", "none");
+            request["primaryKey"] = "http://127.0.0.1:18090/clip.webm";
+            request["primaryValue"] = "saved-clip.webm";
+            try
+            {
+                Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+                Assert.Equal("clip bytes", File.ReadAllText(Path.Combine(MonitorFixture.ExeDir, "saved-clip.webm")));
+
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    HttpListenerContext context = server.GetContext();
+                    context.Response.StatusCode = 404;
+                    context.Response.Close();
+                });
+                request["primaryKey"] = "http://127.0.0.1:18090/missing.webm";
+                Assert.Equal("404", (string)monitor.Post(request)["errNo"]);
+            }
+            finally
+            {
+                server.Stop();
+                File.Delete(Path.Combine(MonitorFixture.ExeDir, "saved-clip.webm"));
+            }
+        }
+
+        [Fact]
+        public void PrintReviewPrintsTheGivenBoxes()
+        {
+            JObject request = Request("PrintReview", "review");
+            request["CustomData"] = new JArray(
+                Base64("{\"主数据\":[{\"箱号\":\"B1\",\"打印时间\":\"\",\"_打印时间\":\"\"},{\"箱号\":\"B2\",\"打印时间\":\"\",\"_打印时间\":\"\"}]}"),
+                Base64("[{\"单号\":\"SO1\"}]"));
+            request["CustomColumn"] = new JArray("3");
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            Assert.Equal("SO1\n3\nB1\nB2\n", Assert.Single(monitor.Printed("review")));
+        }
+
+        [Fact]
+        public void CustomPrintPrintsRowsThenRunsUpdateSql()
+        {
+            JObject request = Request("CustomPrint", "custom");
+            request["menuID"] = "C01";
+            request["templetID"] = "00001";
+            request["CustomData"] = new JArray(
+                Base64("[{\"Name\":\"货品\",\"HeaderText\":\"货品\"}]"),
+                Base64("[{\"货品\":\"螺栓\"},{\"货品\":\"螺母\"}]"),
+                Base64("{\"PageHeight\":\"50\",\"PageWidth\":\"80\",\"TopMargin\":\"0\",\"LeftMargin\":\"0\",\"RightMargin\":\"0\",\"BottomMargin\":\"0\"}"));
+            request["updateSql"] = Base64("update po_order_b set printflag_b = 'C' where id = 'POB2'");
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            Assert.Contains("螺栓\n螺母", Assert.Single(monitor.Printed("custom")));
+            Assert.Equal("C", Value("select printflag_b from po_order_b where id = 'POB2'"));
+        }
+
+        [Fact]
+        public void PrintBarCodePrintsEachLabelAndCountsThem()
+        {
+            JObject request = Request("PrintBarCode", "labels");
+            request["CustomColumn"] = new JArray("A001", "螺栓", "M8", "2", "ACME", "2026-12-01", "PO-9", "POB1");
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            string[] printed = monitor.Printed("labels");
+            Assert.Equal(2, printed.Length);
+            Assert.Equal("A001\n螺栓\nPO-9\n*A001*\n", printed[1]);
+            Assert.Equal("2", Value("select printcnt_b from po_order_b where id = 'POB1'"));
+            Assert.Equal("Y", Value("select printflag_b from po_order_b where id = 'POB1'"));
+        }
+
+        [Fact]
+        public void PrintRfidPrintsTheRfidTemplate()
+        {
+            JObject request = Request("PrintRFID", "rfid");
+            request["CustomColumn"] = new JArray("R1");
+
+            Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
+            Assert.StartsWith("RFID", Assert.Single(monitor.Printed("rfid")));
+        }
+
+        [Fact]
+        public void UploadSavesTheWebmPartOrRefusesOtherData()
+        {
+            byte[] clip = new byte[] { 0x1A, 0x45, 0xDF, 0xA3, (byte)'w', (byte)'e', (byte)'b', (byte)'m' };
+            Directory.CreateDirectory(Path.Combine(monitor.WorkDir, "d:"));
+
+            Assert.Equal("0", (string)monitor.Post(Upload(clip, "clip1"))["errNo"]);
+            Assert.Equal(clip, File.ReadAllBytes(Path.Combine(monitor.WorkDir, "d:", "clip1.webm")).Take(clip.Length));
+
+            Assert.Equal("-1", (string)monitor.Post(Upload(Encoding.ASCII.GetBytes("plain text"), "note"))["errNo"]);
+        }
+
+        /// <summary>A file upload as a browser sends it, with the file name quoted.</summary>
+        static MultipartFormDataContent Upload(byte[] bytes, string fileName)
+        {
+            ByteArrayContent file = new ByteArrayContent(bytes);
+            file.Headers.ContentDisposition = new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data") { Name = "\"file\"", FileName = "\"" + fileName + "\"" };
+            MultipartFormDataContent upload = new MultipartFormDataContent();
+            upload.Add(file);
+            return upload;
         }
     }
 }

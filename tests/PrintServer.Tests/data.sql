@@ -20,7 +20,7 @@ insert into sys_queryde_print (menuid, templetid, itempletid, primarykey, printc
 
 create table stock (invcode varchar primary key, qty numeric, printcnt integer, printflag varchar);
 insert into stock values ('A001', 5, 0, 'N'), ('A002', 7, 0, 'N');
-insert into po_order_b values ('POB1', 'N', null);
+insert into po_order_b values ('POB1', 'N', null), ('POB2', 'N', null);
 create table so_order (orderno varchar primary key, customer varchar, printcnt integer, printman varchar, printdate varchar);
 insert into so_order values ('SO1', '华东商贸', 0, null, null), ('SO2', '西部物流', 0, null, null);
 create table so_order_b (orderno varchar, invcode varchar, invname varchar, qty numeric);
@@ -35,4 +35,5 @@ insert into sys_queryde_printinfo (menuid, templetid, templetinfo) values
     ('018001003', '00001', frx('<ReportTitleBand Name="Title"><TextObject Name="主表_商品编码"/><TextObject Name="主表_商品名称"/><TextObject Name="主表_单据编号"/></ReportTitleBand><DataBand Name="Data1"><TextObject Name="Bar" Text="*[主数据.主表_商品编码]*"/></DataBand>')),
     ('020001004006', '00001', frx('<ReportTitleBand Name="Title"><TextObject Name="Tag" Text="RFID"/><TextObject Name="打印次数"/></ReportTitleBand><DataBand Name="Data1"><TextObject Name="Row" Text="[主数据.行号]"/></DataBand>')),
     ('Review', '00001', frx('<ReportTitleBand Name="Title"><TextObject Name="单号"/><TextObject Name="page"/></ReportTitleBand><DataBand Name="Data1"><TextObject Name="Box" Text="[主数据.箱号]"/></DataBand>')),
+    ('D01', '00001', frx('<ReportTitleBand Name="Band"><TextObject Name="Title" Text="设计"/></ReportTitleBand>')),
     ('C01', '00001', frx('<ReportTitleBand Name="Title"><TextObject Name="客户"/></ReportTitleBand><DataBand Name="Data1"><TextObject Name="Item" Text="[主数据.货品]"/></DataBand>'));
