@@ -35,7 +35,7 @@ namespace WmsConn
         /// <summary>
         /// Lower-case hex MD5 of "sqltxt" + sql + "DBNo" + DBNo + "timestamp" + timestamp.
         /// </summary>
-        public static string Sign(string sql, string DBNo, string timestamp)
+        private static string Sign(string sql, string DBNo, string timestamp)
         {
             using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
             {

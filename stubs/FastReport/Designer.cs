@@ -45,8 +45,6 @@ namespace FastReport.Design.StandardDesigner
         public DesignerCommand cmdOpen { get; } = new DesignerCommand();
         public DesignerCommand cmdSave { get; } = new DesignerCommand();
         public DesignerCommand cmdSaveAs { get; } = new DesignerCommand();
-        public bool Modified { get; private set; }
-        public TextBox Editor { get { return editor; } }
 
         public DesignerControl()
         {
@@ -80,7 +78,6 @@ namespace FastReport.Design.StandardDesigner
             try
             {
                 report.LoadFromString(editor.Text);
-                Modified = true;
             }
             catch (System.Xml.XmlException)
             {
@@ -90,7 +87,6 @@ namespace FastReport.Design.StandardDesigner
 
         public void SetModified()
         {
-            Modified = true;
             RefreshLayout();
         }
 

@@ -75,7 +75,8 @@ namespace PrintServer.Tests
                 Assert.Equal("设计", title.Text);
                 Assert.Equal("重新加载模板", control.designerControl1.MainMenu.miFileOpen.Text);
 
-                control.designerControl1.Editor.Text = control.designerControl1.Editor.Text.Replace("设计", "设计二");
+                Control editor = ((DevComponents.DotNetBar.TabControl)control.designerControl1.Controls[0]).Tabs[0].AttachedControl;
+                editor.Text = editor.Text.Replace("设计", "设计二");
                 ConfirmSaveDialog(null);
                 control.designerControl1.MainMenu.miFileSave.PerformClick();
                 Assert.Contains("Text=\"设计二\"", Stored("00001"));
