@@ -61,14 +61,16 @@ namespace FastReportActiveX
         private void btnOK_Click(object sender, EventArgs e)
         {
             templetID = txtTempletID.Text.Trim();
-            string values = "templetinfo='" + EscapeSql(templet) + "',doman='" + EscapeSql(userID) + "',dodate='" + DateTime.Now.ToString("yyyy-MM-dd")
-                + "',dotime='" + DateTime.Now.ToString("HH:mm:ss") + "'";
+            DateTime now = DateTime.Now;
+            string doDate = now.ToString("yyyy-MM-dd");
+            string doTime = now.ToString("HH:mm:ss");
+            string values = "templetinfo='" + EscapeSql(templet) + "',doman='" + EscapeSql(userID) + "',dodate='" + doDate + "',dotime='" + doTime + "'";
             string where = " where menuid='" + EscapeSql(menuID) + "' and templetid='" + EscapeSql(templetID) + "'";
             string[] result = ExecSQL("update sys_queryde_printinfo set " + values + where);
             if (result[0] == "0" && result[1] == "0")
             {
                 result = ExecSQL("insert into sys_queryde_printinfo (menuid,templetid,templetinfo,doman,dodate,dotime) values ('" + EscapeSql(menuID) + "','"
-                    + EscapeSql(templetID) + "','" + EscapeSql(templet) + "','" + EscapeSql(userID) + "','" + DateTime.Now.ToString("yyyy-MM-dd") + "','" + DateTime.Now.ToString("HH:mm:ss") + "')");
+                    + EscapeSql(templetID) + "','" + EscapeSql(templet) + "','" + EscapeSql(userID) + "','" + doDate + "','" + doTime + "')");
             }
             if (result[0] != "0")
             {
