@@ -866,13 +866,14 @@ namespace PrintServer
                         printbox.TempletFile = TempletFile;
                         printbox.print = printList1;
                         printbox.printerName = printInfo.printerName;
+                        if (printInfo.updateSql != string.Empty)
+                            printInfo.updateSql = FineUIPro.Examples.Base64.DecodeBase64(printInfo.updateSql);
                         for (int i = 0; i < printInfo.printNum; i++)
                         {
                             this.Invoke(btnBoxCode_click, new object[] { button2, JsonConvert.SerializeObject(printbox).Replace("\r\n","") });
 
                             if (printInfo.updateSql != string.Empty)
                             {
-                                printInfo.updateSql = FineUIPro.Examples.Base64.DecodeBase64(printInfo.updateSql);
                                 string[] result2 = api.ExecSQL(printInfo.updateSql, printInfo.DBNo);
                                 if (result2[0] != "0")
                                 {

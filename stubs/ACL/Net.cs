@@ -185,7 +185,7 @@ namespace ACL.Net
 
         public void AddMimeContent(HttpRequest request, IMimeContent content)
         {
-            Body = content.Bytes;
+            Body = content.Bytes ?? Array.Empty<byte>();
             Headers["Content-Type"] = content.MimeType;
         }
 

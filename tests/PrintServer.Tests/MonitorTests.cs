@@ -178,11 +178,14 @@ namespace PrintServer.Tests
                 Base64("[{\"Name\":\"货品\",\"HeaderText\":\"货品\"}]"),
                 Base64("[{\"货品\":\"螺栓\"},{\"货品\":\"螺母\"}]"),
                 Base64("{\"PageHeight\":\"50\",\"PageWidth\":\"80\",\"TopMargin\":\"0\",\"LeftMargin\":\"0\",\"RightMargin\":\"0\",\"BottomMargin\":\"0\"}"));
-            request["updateSql"] = Base64("update po_order_b set printflag_b = 'C' where id = 'POB2'");
+            request["printNum"] = 2;
+            request["updateSql"] = Base64("update po_order_b set printcnt_b = coalesce(printcnt_b, 0) + 1 where id = 'POB2'");
 
             Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
-            Assert.Contains("螺栓\n螺母", Assert.Single(monitor.Printed("custom")));
-            Assert.Equal("C", Value("select printflag_b from po_order_b where id = 'POB2'"));
+            string[] printed = monitor.Printed("custom");
+            Assert.Equal(2, printed.Length);
+            Assert.All(printed, copy => Assert.Contains("螺栓\n螺母", copy));
+            Assert.Equal("2", Value("select printcnt_b from po_order_b where id = 'POB2'"));
         }
 
         [Fact]

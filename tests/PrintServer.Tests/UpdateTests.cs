@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
 using WmsConn;
 using Xunit;
 
@@ -8,11 +11,21 @@ namespace PrintServer.Tests
     public class UpdateTests
     {
         [Fact]
-        public void NewerVersionStartsUpdaterAndExits()
+        public void NewerVersionStartsUpdaterWhichDownloadsTheNewBuild()
         {
             WmsConnDB db = new WmsConnDB();
             string record = Path.Combine(MonitorFixture.ExeDir, "WmsUpdate.txt");
+            string downloaded = Path.Combine(MonitorFixture.ExeDir, "update", "PrintServer.exe");
             File.Delete(record);
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add("http://127.0.0.1:8090/");
+            server.Start();
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                HttpListenerContext context = server.GetContext();
+                context.Response.StatusCode = context.Request.Url.AbsolutePath == "/PrintServer.exe" ? 200 : 404;
+                context.Response.Close(Encoding.ASCII.GetBytes("new build"), false);
+            });
             db.ExecSQL("insert into sys_version (modulename, moduleversion, modulepath, moduleflag) values ('PrintServer.exe', '1.16', 'update', 'inner');"
                 + "insert into sys_config (name, value) values ('update', 'http://127.0.0.1:8090/')", "01");
             try
@@ -21,17 +34,20 @@ namespace PrintServer.Tests
                 {
                     Assert.True(monitor.Process.WaitForExit(60000));
                 }
-                string request = string.Empty;
-                for (int i = 0; i < 100 && !request.Contains("fileList"); i++)
+                string build = string.Empty;
+                for (int i = 0; i < 300 && build != "new build"; i++)
                 {
-                    System.Threading.Thread.Sleep(100);
-                    request = File.Exists(record) ? File.ReadAllText(record) : string.Empty;
+                    Thread.Sleep(100);
+                    build = File.Exists(downloaded) ? File.ReadAllText(downloaded) : string.Empty;
                 }
-                Assert.Contains("\"ServerUrl\":\"http://127.0.0.1:8090/\"", request);
-                Assert.Contains("\"FileName\":\"PrintServer.exe\"", request);
+                Assert.Equal("new build", build);
+                Assert.Contains("\"FileName\":\"PrintServer.exe\"", File.ReadAllText(record));
             }
             finally
             {
+                server.Stop();
+                if (Directory.Exists(Path.GetDirectoryName(downloaded)))
+                    Directory.Delete(Path.GetDirectoryName(downloaded), true);
                 db.ExecSQL("delete from sys_version; delete from sys_config", "01");
             }
         }

@@ -102,13 +102,13 @@ namespace PrintServer.WmsImpl {
         /// cancellation. A fire-and-forget call therefore never reports failure.
         /// </summary>
         private void OnConfirmPick_ZjOperationCompleted(object arg) {
-            if ((this.ConfirmPick_ZjCompletedHandler != null)) {
+            if ((this.ConfirmPick_ZjCompleted != null)) {
                   // arg is always the InvokeCompletedEventArgs that the base class built for this
                   // operation. It is rewrapped so that subscribers get the typed event arguments.
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // The arguments are forwarded unchanged in the order Results, Error, Cancelled,
                 // UserState. When Error is set, Results holds no usable return value.
-                this.ConfirmPick_ZjCompletedHandler(this, new ConfirmPick_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfirmPick_ZjCompleted(this, new ConfirmPick_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace PrintServer.WmsImpl {
         /// Unhandled completions, including failures, are discarded when no subscriber is attached.
         /// </summary>
         private void OnCheckTask_ZjOperationCompleted(object arg) {
-            if ((this.CheckTask_ZjCompletedHandler != null)) {
+            if ((this.CheckTask_ZjCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CheckTask_ZjCompletedHandler(this, new CheckTask_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckTask_ZjCompleted(this, new CheckTask_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace PrintServer.WmsImpl {
         /// handler is attached.
         /// </summary>
         private void OnConfirmTask_ZjOperationCompleted(object arg) {
-            if ((this.ConfirmTask_ZjCompletedHandler != null)) {
+            if ((this.ConfirmTask_ZjCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.ConfirmTask_ZjCompletedHandler(this, new ConfirmTask_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfirmTask_ZjCompleted(this, new ConfirmTask_ZjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace PrintServer.WmsImpl {
         /// With no subscriber, the outcome is dropped.
         /// </summary>
         private void OngetBillType_ZJOperationCompleted(object arg) {
-            if ((this.getBillType_ZJCompletedHandler != null)) {
+            if ((this.getBillType_ZJCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getBillType_ZJCompletedHandler(this, new getBillType_ZJCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBillType_ZJCompleted(this, new getBillType_ZJCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace PrintServer.WmsImpl {
         /// Errors surface only through the event arguments, and only when a handler is attached.
         /// </summary>
         private void OnCheckInStockOperationCompleted(object arg) {
-            if ((this.CheckInStockCompletedHandler != null)) {
+            if ((this.CheckInStockCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CheckInStockCompletedHandler(this, new CheckInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckInStockCompleted(this, new CheckInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace PrintServer.WmsImpl {
         /// Without a subscriber, the outcome is lost.
         /// </summary>
         private void OnCheckPalletcodeStatusOperationCompleted(object arg) {
-            if ((this.CheckPalletcodeStatusCompletedHandler != null)) {
+            if ((this.CheckPalletcodeStatusCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CheckPalletcodeStatusCompletedHandler(this, new CheckPalletcodeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckPalletcodeStatusCompleted(this, new CheckPalletcodeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace PrintServer.WmsImpl {
         /// Unobserved completions are discarded.
         /// </summary>
         private void OnCheckPalletcodeStatus_CheckOperationCompleted(object arg) {
-            if ((this.CheckPalletcodeStatus_CheckCompletedHandler != null)) {
+            if ((this.CheckPalletcodeStatus_CheckCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CheckPalletcodeStatus_CheckCompletedHandler(this, new CheckPalletcodeStatus_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckPalletcodeStatus_CheckCompleted(this, new CheckPalletcodeStatus_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace PrintServer.WmsImpl {
         /// With no handler attached, even a failed occupy call goes unnoticed.
         /// </summary>
         private void OnOccupyPalletCodeOperationCompleted(object arg) {
-            if ((this.OccupyPalletCodeCompletedHandler != null)) {
+            if ((this.OccupyPalletCodeCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.OccupyPalletCodeCompletedHandler(this, new OccupyPalletCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OccupyPalletCodeCompleted(this, new OccupyPalletCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace PrintServer.WmsImpl {
         /// Unhandled outcomes are dropped.
         /// </summary>
         private void OnCheckReceiptStatusOperationCompleted(object arg) {
-            if ((this.CheckReceiptStatusCompletedHandler != null)) {
+            if ((this.CheckReceiptStatusCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CheckReceiptStatusCompletedHandler(this, new CheckReceiptStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckReceiptStatusCompleted(this, new CheckReceiptStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +526,9 @@ namespace PrintServer.WmsImpl {
         /// Without a subscriber the outcome is lost.
         /// </summary>
         private void OnCheckOrderStatusOperationCompleted(object arg) {
-            if ((this.CheckOrderStatusCompletedHandler != null)) {
+            if ((this.CheckOrderStatusCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CheckOrderStatusCompletedHandler(this, new CheckOrderStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckOrderStatusCompleted(this, new CheckOrderStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace PrintServer.WmsImpl {
         /// Errors are seen only if a handler is attached.
         /// </summary>
         private void OnConfirmCrossOperationCompleted(object arg) {
-            if ((this.ConfirmCrossCompletedHandler != null)) {
+            if ((this.ConfirmCrossCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.ConfirmCrossCompletedHandler(this, new ConfirmCrossCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfirmCrossCompleted(this, new ConfirmCrossCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -617,9 +617,9 @@ namespace PrintServer.WmsImpl {
         /// Unobserved completions are discarded.
         /// </summary>
         private void OnGetOrderTypeOperationCompleted(object arg) {
-            if ((this.GetOrderTypeCompletedHandler != null)) {
+            if ((this.GetOrderTypeCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetOrderTypeCompletedHandler(this, new GetOrderTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOrderTypeCompleted(this, new GetOrderTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -656,9 +656,9 @@ namespace PrintServer.WmsImpl {
         /// Without a subscriber, the outcome is lost.
         /// </summary>
         private void OnGetMergecodeByOrdercodeOperationCompleted(object arg) {
-            if ((this.GetMergecodeByOrdercodeCompletedHandler != null)) {
+            if ((this.GetMergecodeByOrdercodeCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetMergecodeByOrdercodeCompletedHandler(this, new GetMergecodeByOrdercodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMergecodeByOrdercodeCompleted(this, new GetMergecodeByOrdercodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -696,9 +696,9 @@ namespace PrintServer.WmsImpl {
         /// Unhandled completions are dropped.
         /// </summary>
         private void OnGetorderCodeInfoOperationCompleted(object arg) {
-            if ((this.GetorderCodeInfoCompletedHandler != null)) {
+            if ((this.GetorderCodeInfoCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetorderCodeInfoCompletedHandler(this, new GetorderCodeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetorderCodeInfoCompleted(this, new GetorderCodeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -741,9 +741,9 @@ namespace PrintServer.WmsImpl {
         /// Without a subscriber, errors go unnoticed.
         /// </summary>
         private void OnGetOrderIncodeByBarcodeOperationCompleted(object arg) {
-            if ((this.GetOrderIncodeByBarcodeCompletedHandler != null)) {
+            if ((this.GetOrderIncodeByBarcodeCompleted != null)) {
                   InvokeCompletedEventArgs   invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetOrderIncodeByBarcodeCompletedHandler(this, new GetOrderIncodeByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOrderIncodeByBarcodeCompleted(this, new GetOrderIncodeByBarcodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
