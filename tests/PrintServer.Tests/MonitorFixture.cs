@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Threading;
@@ -65,6 +66,34 @@ namespace PrintServer.Tests
         public JObject Post(HttpContent content)
         {
             return JObject.Parse(Http.PostAsync("http://localhost:1777/", content).Result.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>
+        /// A web server on prefix that answers body to a request for path and 404 to any other,
+        /// until it is stopped.
+        /// </summary>
+        public static HttpListener Serve(string prefix, string path, string body)
+        {
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add(prefix);
+            server.Start();
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = server.GetContext();
+                        context.Response.StatusCode = context.Request.Url.AbsolutePath == path ? 200 : 404;
+                        context.Response.Close(Encoding.ASCII.GetBytes(body), false);
+                    }
+                }
+                catch (Exception)
+                {
+                    // GetContext throws once the server is stopped.
+                }
+            });
+            return server;
         }
 
         /// <summary>The texts printed to the printer, oldest first.</summary>

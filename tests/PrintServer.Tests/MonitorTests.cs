@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using WmsConn;
 using Xunit;
@@ -122,15 +121,7 @@ namespace PrintServer.Tests
         [Fact]
         public void SaveVideoDownloadsIntoProgramFolder()
         {
-            HttpListener server = new HttpListener();
-            server.Prefixes.Add("http://127.0.0.1:18090/");
-            server.Start();
-            ThreadPool.QueueUserWorkItem(_ =>
-            {
-                HttpListenerContext context = server.GetContext();
-                context.Response.StatusCode = context.Request.Url.AbsolutePath == "/clip.webm" ? 200 : 404;
-                context.Response.Close(Encoding.ASCII.GetBytes("clip bytes"), false);
-            });
+            HttpListener server = MonitorFixture.Serve("http://127.0.0.1:18090/", "/clip.webm", "clip bytes");
             JObject request = Request("SaveVideo", "none");
             request["primaryKey"] = "http://127.0.0.1:18090/clip.webm";
             request["primaryValue"] = "saved-clip.webm";
@@ -139,12 +130,6 @@ namespace PrintServer.Tests
                 Assert.Equal("0", (string)monitor.Post(request)["errNo"]);
                 Assert.Equal("clip bytes", File.ReadAllText(Path.Combine(MonitorFixture.ExeDir, "saved-clip.webm")));
 
-                ThreadPool.QueueUserWorkItem(_ =>
-                {
-                    HttpListenerContext context = server.GetContext();
-                    context.Response.StatusCode = 404;
-                    context.Response.Close();
-                });
                 request["primaryKey"] = "http://127.0.0.1:18090/missing.webm";
                 Assert.Equal("404", (string)monitor.Post(request)["errNo"]);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Text;
 using System.Threading;
 using WmsConn;
 using Xunit;
@@ -17,15 +16,7 @@ namespace PrintServer.Tests
             string record = Path.Combine(MonitorFixture.ExeDir, "WmsUpdate.txt");
             string downloaded = Path.Combine(MonitorFixture.ExeDir, "update", "PrintServer.exe");
             File.Delete(record);
-            HttpListener server = new HttpListener();
-            server.Prefixes.Add("http://127.0.0.1:8090/");
-            server.Start();
-            ThreadPool.QueueUserWorkItem(_ =>
-            {
-                HttpListenerContext context = server.GetContext();
-                context.Response.StatusCode = context.Request.Url.AbsolutePath == "/PrintServer.exe" ? 200 : 404;
-                context.Response.Close(Encoding.ASCII.GetBytes("new build"), false);
-            });
+            HttpListener server = MonitorFixture.Serve("http://127.0.0.1:8090/", "/PrintServer.exe", "new build");
             db.ExecSQL("insert into sys_version (modulename, moduleversion, modulepath, moduleflag) values ('PrintServer.exe', '1.16', 'update', 'inner');"
                 + "insert into sys_config (name, value) values ('update', 'http://127.0.0.1:8090/')", "01");
             try
