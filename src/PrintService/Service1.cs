@@ -5,6 +5,8 @@ using System.ServiceProcess;
 using System.Diagnostics;
 using System.Data.SqlClient;
 using System.Data;
+using System.Configuration;
+using System.Threading;
 
 namespace printserver
 {
@@ -12,9 +14,14 @@ namespace printserver
     {
         /// <summary>
         /// Interval is left at the Timer default of 100 ms, and Elapsed runs on the thread pool, so
-        /// passes can overlap.
+        /// a pass that starts while another still prints does nothing.
         /// </summary>
         private System.Timers.Timer timeDelay;
+        private int working;
+        private readonly object logLock = new object();
+        // The pending row tried last; the next pass takes the pending row after it, so a row that
+        // keeps failing does not hold back the rows behind it.
+        private string lastId = "0";
 
         public Service1()
         {
@@ -31,17 +38,22 @@ namespace printserver
             string TimeStamp = "Service Time:  " + DateTime.Now;
             LogService(TimeStamp);
             string pr_id, printip, printname, file, date, type;
-            string connectionInformation = "Data Source=DBSERVER\\sqlexpress;Initial Catalog=call center;User ID=sa;Password=YOUR_PASSWORD";
-            // Only one pending row is handled per pass. Rows whose flag combination matches no
-            // CASE branch get a null type.
-            string selectCommandText = "select TOP 1 pr_id,printip,printname,filename,date,CASE when isorder = 1 and iscomplaint = 0 and isreservation = 0 then 'orders' when isorder = 0 and iscomplaint = 1 and isreservation = 0 then 'complaints' when isorder = 0 and iscomplaint = 0 and isreservation = 1 then 'reservations' end as type from PrintServer where notify='0'";
+            string connectionInformation = ConfigurationManager.ConnectionStrings["PrintServer"].ConnectionString;
+            // Only one pending row is handled per pass, the first after the row tried last. Rows
+            // whose flag combination matches no CASE branch get a null type.
+            string selectCommandText = "select TOP 1 pr_id,printip,printname,filename,date,CASE when isorder = 1 and iscomplaint = 0 and isreservation = 0 then 'orders' when isorder = 0 and iscomplaint = 1 and isreservation = 0 then 'complaints' when isorder = 0 and iscomplaint = 0 and isreservation = 1 then 'reservations' end as type from PrintServer where notify='0' order by case when pr_id > @last then 0 else 1 end, pr_id";
 
+            if (Interlocked.Exchange(ref working, 1) == 1)
+            {
+                return;
+            }
             try                                                 // geting query result to print 
             {
                 using (SqlConnection sqlCon = new SqlConnection(connectionInformation))
                 {
                     sqlCon.Open();
                     SqlCommand cmd = new SqlCommand(selectCommandText, sqlCon);
+                    cmd.Parameters.AddWithValue("@last", lastId);
 
                     SqlDataAdapter dataAdap = new SqlDataAdapter(cmd);
                     DataSet ds = new DataSet();
@@ -49,6 +61,7 @@ namespace printserver
                     // With no pending row, Rows[0] throws IndexOutOfRangeException, which the
                     // catch below reports as nothing to print.
                     pr_id = ds.Tables["PrintServer"].Rows[0]["pr_id"].ToString();
+                    lastId = pr_id;
                     printip = ds.Tables["PrintServer"].Rows[0]["printip"].ToString();
                     printname = ds.Tables["PrintServer"].Rows[0]["printname"].ToString();
                     file = ds.Tables["PrintServer"].Rows[0]["filename"].ToString();
@@ -60,7 +73,7 @@ namespace printserver
                     date = result.ToString("yyyy-MM-dd");
 
                     // The row is marked printed only when print_file returns true. A failed job
-                    // stays at notify '0' and is picked up again on a later pass.
+                    // stays at notify '0' and is picked up again once the rows after it were tried.
                     if (print_file(printip, printname, file, type, date))          // print data and checking return value of print_file
                     {
                         string updateCommandText = "update PrintServer set notify = '1',time = CURRENT_TIMESTAMP where pr_id=@pr_id";
@@ -77,6 +90,10 @@ namespace printserver
             catch (IndexOutOfRangeException)                                        // if there are no pending print request
             {
                 Console.WriteLine("No print Required!");
+            }
+            finally
+            {
+                Interlocked.Exchange(ref working, 0);
             }
         }
 
@@ -101,7 +118,7 @@ namespace printserver
                 {
                     return false;
                 }
-                string arguments = "/d:\\\\" + ip + "\\\"" + name + " \" " + path;
+                string arguments = "/d:\"\\\\" + ip + "\\" + name + "\" " + path;
                 ProcessStartInfo info = new ProcessStartInfo("print", arguments);
                 info.RedirectStandardOutput = true;
                 info.UseShellExecute = false;
@@ -114,6 +131,7 @@ namespace printserver
                 // Reading to the end blocks until print.exe closes its output, and there is no
                 // timeout.
                 string results = p.StandardOutput.ReadToEnd();          // get the output from the console
+                p.Close();
                 Console.WriteLine(results);
                 // Success is judged only by this text in print.exe's output, so any other wording
                 // counts as failure.
@@ -127,7 +145,7 @@ namespace printserver
                 }
 
             }
-            catch (Exception) { return false; }
+            catch (Exception ex) { LogService("Print failed: " + ex.Message); return false; }
         }
 
         private static bool HasQuoteOrSpace(string value)
@@ -149,13 +167,16 @@ namespace printserver
         private void LogService(string content)
         {
 
-            FileStream fs = new FileStream("C:\\HOSTED\\printserverlog.txt", FileMode.OpenOrCreate, FileAccess.Write);
-            StreamWriter sw = new StreamWriter(fs);
-            // Seeking to the end makes OpenOrCreate append instead of overwriting earlier entries.
-            sw.BaseStream.Seek(0, SeekOrigin.End);
-            sw.WriteLine(content);
-            sw.Flush();
-            sw.Close();
+            lock (logLock)
+            {
+                FileStream fs = new FileStream("C:\\HOSTED\\printserverlog.txt", FileMode.OpenOrCreate, FileAccess.Write);
+                StreamWriter sw = new StreamWriter(fs);
+                // Seeking to the end makes OpenOrCreate append instead of overwriting earlier entries.
+                sw.BaseStream.Seek(0, SeekOrigin.End);
+                sw.WriteLine(content);
+                sw.Flush();
+                sw.Close();
+            }
         }
 
         protected override void OnStart(string[] args)
