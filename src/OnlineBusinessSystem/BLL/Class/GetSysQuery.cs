@@ -147,7 +147,7 @@ namespace OnlineBusinessSystem.BLL.Class
                 #region 获取主表查询配置
                 if (excludeListDe == null)
                 {
-                    excludeListDe = sys_QueryDetail_0.excludeList;
+                    excludeListDe = sys_QueryDe_0.excludeList;
                 }
                 // Sorting by displayorders makes the array order the on-screen column order.
                 sql = sys_QueryDe_0.GetQuerySQL(excludeListDe, htList) + " order by displayorders";
@@ -224,7 +224,7 @@ namespace OnlineBusinessSystem.BLL.Class
                 #region 获取子表添加配置
                 if (excludeListAdd_Detail == null)
                 {
-                    excludeListAdd_Detail = sys_QueryAdd_0.excludeList;
+                    excludeListAdd_Detail = sys_QueryAdd_Detail_0.excludeList;
                 }
                 sql = sys_QueryAdd_Detail_0.GetQuerySQL(excludeListAdd_Detail, htList);
                 string[,] sys_QueryAdd_Detail000 = api.QueryData(sql + " order by flwid", DBNo);
@@ -251,7 +251,7 @@ namespace OnlineBusinessSystem.BLL.Class
                 }
                 // Each loaded row gets its exclusion list assigned before SetValue, so SetValue
                 // sees the list of its own type.
-                sql = sys_QueryDe_Filter_0.GetQuerySQL(excludeList, htList);
+                sql = sys_QueryDe_Filter_0.GetQuerySQL(excludeListDe_Filter, htList);
                 string[,] sys_QueryDe_Filter000 = api.QueryData(sql, DBNo);
                 if (sys_QueryDe_Filter000[0, 0] == "0")
                 {
@@ -274,7 +274,7 @@ namespace OnlineBusinessSystem.BLL.Class
                 {
                     excludeListDetail_Filter = sys_QueryDetail_Filter_0.excludeList;
                 }
-                sql = sys_QueryDetail_Filter_0.GetQuerySQL(excludeList, htList);
+                sql = sys_QueryDetail_Filter_0.GetQuerySQL(excludeListDetail_Filter, htList);
                 string[,] sys_QueryDetail_Filter000 = api.QueryData(sql, DBNo);
                 if (sys_QueryDetail_Filter000[0, 0] == "0")
                 {
