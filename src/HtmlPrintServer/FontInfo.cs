@@ -52,7 +52,7 @@ namespace PrintServer
                     style |= FontStyle.Italic;
                 }
 
-                if (int.Parse(Weight) >= 500)
+                if (Weight == "bold" || Weight == "bolder" || int.TryParse(Weight, out var weight) && weight >= 500)
                 {
                     style |= FontStyle.Bold;
                 }

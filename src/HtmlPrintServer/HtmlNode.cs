@@ -10,7 +10,7 @@ namespace PrintServer
     public class HtmlNode
     {
         static readonly System.Net.Http.HttpClient HttpClient = new();
-        static readonly string[] PixelExtensions = new[] { ".bmp", ".png", ".jpg", ".gif" };
+        static readonly string[] PixelExtensions = new[] { ".bmp", ".png", ".jpg", ".jpeg", ".gif" };
 
         [JsonProperty("tag")]
         public string? Tag;
@@ -50,7 +50,7 @@ namespace PrintServer
             var text = Text?.Trim();
             if (!string.IsNullOrEmpty(text))
             {
-                using (var font = parent.Font.Font)
+                using (var font = (parent?.Font ?? Font).Font)
                 {
                     var fmt = StringFormat.GenericTypographic;
 
@@ -116,7 +116,10 @@ namespace PrintServer
 
         static Image GetImageFromUrl(string url)
         {
-            return System.Drawing.Image.FromStream(GetStreamFromURL(url));
+            // The image is copied, so the stream can be closed here.
+            using var stream = GetStreamFromURL(url);
+            using var image = System.Drawing.Image.FromStream(stream);
+            return new Bitmap(image);
         }
 
         public static float ParsePixelSize(string size)

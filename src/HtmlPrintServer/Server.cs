@@ -123,7 +123,7 @@ namespace PrintServer
             HandlerPrefix = null;
 			addrPort = addrPort ?? new IPAddressAndPort("127.0.0.1:0");
 			var res = new ProtocolSocket(addrPort, RequestCallback);
-            SetAdressAndPort(addrPort);
+            SetAdressAndPort(res.IPAddressAndPortInfo);
 			Trace.WriteLine($"printserver listening on {addrPort} with local root url {LocalRootUrl}");
 
 			return res;
@@ -281,9 +281,12 @@ namespace PrintServer
                         ResultTypes.Epson or ResultTypes.Zebra or ResultTypes.FBPL or ResultTypes.BrotherQL => "x.raw",
                         _ => fileName
                     }), null);
-            if (content == null)
+            if (content?.Bytes == null)
             {
                 Trace.WriteLine("print queue no content for " + fileName);
+                // A job whose conversion failed goes back into the queue.
+                if (entry?.Bytes != null)
+                    queue.Add(fileName, entry.Bytes, entry.PageRanges, entry.Transparent);
                 return null;
             }
 
