@@ -60,8 +60,10 @@ namespace FastReportActiveX
 
                     var assembly = System.Reflection.Assembly.GetExecutingAssembly();
                     string resname = assembly.GetName().Name + ".Chinese (Simplified).frl";
-                    var stream = assembly.GetManifestResourceStream(resname);
-                    FastReport.Utils.Res.LoadLocale(stream);
+                    using (var stream = assembly.GetManifestResourceStream(resname))
+                    {
+                        FastReport.Utils.Res.LoadLocale(stream);
+                    }
                     if (value == "en")
                     {
                         FastReport.Utils.Res.LoadEnglishLocale();
@@ -207,15 +209,19 @@ namespace FastReportActiveX
 
         private void cmdSave_CustomAction(object sender, EventArgs e)
         {
-            Form_Input frm = new Form_Input(api, menuID, templetID, FineUIPro.Examples.Base64.EncodeBase64(designerControl1.Report.SaveToString().Trim()), userID, false, DBNo, this);
-            frm.ShowDialog();
+            using (Form_Input frm = new Form_Input(api, menuID, templetID, FineUIPro.Examples.Base64.EncodeBase64(designerControl1.Report.SaveToString().Trim()), userID, false, DBNo, this))
+            {
+                frm.ShowDialog();
+            }
         }
         private void cmdSaveAs_CustomAction(object sender, EventArgs e)
         {
-            Form_Input frm = new Form_Input(api, menuID, templetID, FineUIPro.Examples.Base64.EncodeBase64(designerControl1.Report.SaveToString().Trim()), userID, true, DBNo, this);
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (Form_Input frm = new Form_Input(api, menuID, templetID, FineUIPro.Examples.Base64.EncodeBase64(designerControl1.Report.SaveToString().Trim()), userID, true, DBNo, this))
             {
-                templetID = frm.templetID;
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    templetID = frm.templetID;
+                }
             }
         }
 
@@ -226,8 +232,10 @@ namespace FastReportActiveX
 
         public DialogResult confirm(string msg)
         {
-            Form_Alert frm = new Form_Alert(getValue("ConfirmTitle"), msg, getValue("Confirm"), getValue("Cancel"));
-            return frm.ShowDialog();
+            using (Form_Alert frm = new Form_Alert(getValue("ConfirmTitle"), msg, getValue("Confirm"), getValue("Cancel")))
+            {
+                return frm.ShowDialog();
+            }
         }
 
         #region 实现接口IObjectSafety
