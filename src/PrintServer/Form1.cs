@@ -46,6 +46,7 @@ namespace PrintServer
         private List<GridHeader> headersDe;
         private string returnCol;  //主表返回列名,英文逗号分隔
         private HttpListenerContext requestContext;
+        private readonly object requestLock = new object();
 
         public Form1()
         {
@@ -266,7 +267,11 @@ namespace PrintServer
             string html = null;
             if (request.InputStream != null)
             {
-                html = HandleRequest(request, response);
+                //请求共用sysQuery、headers等字段,逐个处理
+                lock (requestLock)
+                {
+                    html = HandleRequest(request, response);
+                }
             }
             else
             {
@@ -312,7 +317,7 @@ namespace PrintServer
         private string HandleRequest(HttpListenerRequest request, HttpListenerResponse response)
         {
             ResultJson result = new ResultJson();
-            if (request.ContentType.Length > 20 && string.Compare(request.ContentType.Substring(0, 20), "multipart/form-data;", true) == 0)//判断是否附带文件)
+            if (request.ContentType != null && request.ContentType.Length > 20 && string.Compare(request.ContentType.Substring(0, 20), "multipart/form-data;", true) == 0)//判断是否附带文件)
             {
                 Stream reader = request.InputStream;
                 BufferedStream buffStream = new BufferedStream(reader);
@@ -344,7 +349,7 @@ namespace PrintServer
                     string fileName1 = strByteData.Split(new string[] { "\r\n" }, StringSplitOptions.None)[1];
                     string fileName2 = fileName1.Split(new string[] { ";" }, StringSplitOptions.None)[2];
                     string fileName = fileName2.Split(new string[] { "\"" }, StringSplitOptions.None)[1];
-                    FileStream fileOurStream = new FileStream(@"d:\" + fileName + ".webm",
+                    FileStream fileOurStream = new FileStream(@"d:\" + Path.GetFileName(fileName.Replace('\\', '/')) + ".webm",
                        FileMode.OpenOrCreate, FileAccess.ReadWrite);
                     fileOurStream.Write(qbzj, s, zj - s);
                     mzj1 += 1;
@@ -381,7 +386,7 @@ namespace PrintServer
                 {
                     length = request.InputStream.Read(tempArray, 0, tempArray.Length);
                     totalLength += length;
-                    ls.AddRange(tempArray);
+                    ls.AddRange(tempArray.Take(length));
                 }
                 while (length != 0);
                 string str = Encoding.UTF8.GetString(ls.ToArray(), 0, (int)totalLength);
@@ -452,6 +457,7 @@ namespace PrintServer
                         string[] cols = printList[1].GetColumns(null);
                         if (querResult[0, 0] == "0")
                         {
+                            Array.Resize(ref printList, querResult.GetLength(0));
                             for (int i = 0; i < querResult.GetLength(0); i++)
                             {
                                 printList[i] = new OnlineBusinessSystem.BLL.Class.Sys_QueryDe_Print();
@@ -484,7 +490,7 @@ namespace PrintServer
 
                             if (printInfo.primaryKey != string.Empty)
                             {
-                                sqlWhere_Primary_Review = " and " + printInfo.primaryKey + " in ('" + EscapeSql(printInfo.primaryValue).Replace(",", "','") + "')";
+                                sqlWhere_Primary_Review = " and " + SqlName(printInfo.primaryKey) + " in ('" + EscapeSql(printInfo.primaryValue).Replace(",", "','") + "')";
                             }
 
                             string sqlReview = GetSQL(sqlWhere_Primary_Review);
@@ -518,7 +524,10 @@ namespace PrintServer
                                         }
 
                                         row.Add("pcnt", printInfo.printNum.ToString());
-                                        headers.Add(new GridHeader("pcnt", "pcnt", "0", 80, true));
+                                        if (i == 1)
+                                        {
+                                            headers.Add(new GridHeader("pcnt", "pcnt", "0", 80, true));
+                                        }
 
                                         for (int j = 0; j < printInfo.printNum; j++)
                                         {
@@ -634,7 +643,7 @@ namespace PrintServer
                                 string sqlWhere_Primary = string.Empty;
                                 if (printInfo.primaryKey != string.Empty)
                                 {
-                                    sqlWhere_Primary = " and " + printInfo.primaryKey + " = '" + EscapeSql(key) + "'";
+                                    sqlWhere_Primary = " and " + SqlName(printInfo.primaryKey) + " = '" + EscapeSql(key) + "'";
                                 }
 
                                 sql = GetSQL(sqlWhere_Primary);
@@ -766,7 +775,7 @@ namespace PrintServer
                     {
                         string serverPath = printInfo.primaryKey;
                         string fileName = printInfo.primaryValue;
-                        string saveFileName = GetExeDir()+ "\\"+ fileName;
+                        string saveFileName = GetExeDir()+ "\\"+ Path.GetFileName(fileName.Replace('\\', '/'));
                         string[] saveResult = DownLoadVideo(serverPath, fileName, saveFileName);
                         result.errNo = saveResult[0];
                         result.errMsg = saveResult[1];
@@ -878,6 +887,9 @@ namespace PrintServer
                                 if (result2[0] != "0")
                                 {
                                     result2[1] = "更新:" + printInfo.primaryValue + "打印标志出错,请重试\r\n" + result2[1] + "\r\n" + printInfo.updateSql;
+                                    result.errNo = "-1";
+                                    result.errMsg = result2[1];
+                                    return JsonConvert.SerializeObject(result);
                                 }
                             }
                         }
@@ -978,6 +990,12 @@ namespace PrintServer
 
                         string uptSql = "update po_order_b set printflag_b='Y',printcnt_b=isnull(printcnt_b,0) + "+ printCnt + " where ID='"+ EscapeSql(rowID) + "'";
                         string[] result2 = api.ExecSQL(uptSql, printInfo.DBNo);
+                        if (result2[0] != "0")
+                        {
+                            result.errNo = "-1";
+                            result.errMsg = "更新:" + rowID + "打印标志出错,请重试\r\n" + result2[1];
+                            return JsonConvert.SerializeObject(result);
+                        }
                     }
                     else if (printInfo.method == "PrintRFID")
                     {
@@ -1254,7 +1272,8 @@ namespace PrintServer
             else
             {
                 result[0] = "-1";
-                result[1] = "打开出错:" + getError(g);
+                result[1] = "打开出错:" + getError(nResult);
+                PrintLab.ClosePort();
                 return result;
             }
             PrintLab.ClosePort();
@@ -1332,7 +1351,8 @@ namespace PrintServer
             else
             {
                 result[0] = "-1";
-                result[1] = "打开出错:" + getError(g);
+                result[1] = "打开出错:" + getError(nResult);
+                PrintLab.ClosePort();
                 return result;
             }
 
@@ -1411,7 +1431,8 @@ namespace PrintServer
             else
             {
                 result[0] = "-1";
-                result[1] = "打开出错:" + getError(g);
+                result[1] = "打开出错:" + getError(nResult);
+                PrintLab.ClosePort();
                 return result;
             }
 
@@ -1616,7 +1637,7 @@ namespace PrintServer
 
             if (sysQuery.sys_Query.GroupByCondition.Length > 0)
             {
-                strGroupBy = strGroupBy + "," + sysQuery.sys_Query.GroupByCondition;
+                strGroupBy = (strGroupBy.Length > 0 ? strGroupBy + "," : " Group by ") + sysQuery.sys_Query.GroupByCondition;
             }
             //Order By
             foreach (int key in arrOrder.Keys)
@@ -1684,7 +1705,7 @@ namespace PrintServer
                 sql += "distinct ";
             }
 
-            string sqlWhere = " where 1=1 and " + primaryKey + " = '" + EscapeSql(primaryValue) + "'";//条件语句
+            string sqlWhere = " where 1=1 and " + SqlName(primaryKey) + " = '" + EscapeSql(primaryValue) + "'";//条件语句
             string sqlWhere_Primary = "  ";//主表值语句
             string strGroupBy = string.Empty;//分组
             string strHaving = "  ";//合计过滤条件语句
@@ -1825,6 +1846,20 @@ namespace PrintServer
         private static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// 校验列名(字母、数字、下划线和点),其它文本不能拼入sql语句
+        /// </summary>
+        /// <param name="name">列名</param>
+        /// <returns></returns>
+        private static string SqlName(string name)
+        {
+            if (!System.Text.RegularExpressions.Regex.IsMatch(name, @"^[\w.]+$"))
+            {
+                throw new ArgumentException("列名无效:" + name);
+            }
+            return name;
         }
 
         /// <summary>

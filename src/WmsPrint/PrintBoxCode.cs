@@ -62,9 +62,10 @@ namespace WmsPrint
             {
                 // The totals are cleared before each entry because the per-entry overload adds
                 // keys with Dictionary.Add, which would throw on a key left over from the previous
-                // entry. RoundListNo is not cleared here.
+                // entry.
                 SubTotalList.Clear();
                 TotalList.Clear();
+                RoundListNo.Clear();
                 PrintInfo.Clear();
                 result = DoPrint(sys_Query, header, result_Header, headerDe, result_HeaderDe, DBNo,i);
                 if (result[0] != "0")
@@ -134,11 +135,10 @@ namespace WmsPrint
                         {
                             if (sys_Query.sys_QueryDe[i].IsSubTotal == "1")
                             {
-                                // The sys_QueryDe entry at index i maps to column i-1 here,
-                                // because entry 0 is skipped. In the other branch it maps to
-                                // column i.
-                                SubTotalList.Add(listDe[i - 1].Name, 0);
-                                TotalList.Add(list[i - 1].Name, 0);
+                                // The sys_QueryDe entry at index i maps to column i, as column
+                                // 0 is the row id.
+                                SubTotalList.Add(listDe[i].Name, 0);
+                                TotalList.Add(list[i].Name, 0);
                             }
                         }
                     }
@@ -229,7 +229,7 @@ namespace WmsPrint
             string SubTotal = string.Empty;
             if (sys_Query.sys_Query.QueryType == "0")  //不套表
             {
-                if (sys_Query.sys_QueryDe_Print[1].IsReport == "1")
+                if (sys_Query.sys_QueryDe_Print[row].IsReport == "1")
                 {
                     PrintInfo.Clear();
                     PrintInfo.Add("PrintCnt", Convert.ToDouble(printCnt));
@@ -237,9 +237,9 @@ namespace WmsPrint
                     PrintInfo.Add("currPage", 0);
                     List<Dictionary<string, string>> listSub = new List<Dictionary<string, string>>();
                     // This layout reserves two rows of each page for the totals. Example:
-                    // PageCount 10 leaves 8 data rows per page. If PageCount is 2 or less, the
-                    // modulo below divides by zero or goes negative.
-                    if (TotalList.Count > 0)
+                    // PageCount 10 leaves 8 data rows per page. A PageCount of 2 or less is
+                    // kept as it is.
+                    if (TotalList.Count > 0 && pageCount > 2)
                     {
                         pageCount -= 2;
                     }
@@ -253,6 +253,7 @@ namespace WmsPrint
                     {
                         page = totalRow / pageCount + 1;
                     }
+                    PrintInfo["page"] = page;
                     string[] result_sub = new string[2];
                     for (int i = 1; i <= page; i++)
                     {
@@ -278,20 +279,20 @@ namespace WmsPrint
                             primaryValue = getValueByName(header, result_Header, primaryKey, j);
                         }
                         DataSet newSet = CreateDataSet(tableName, new List<GridHeader>(), new List<Dictionary<string, string>>(), list, listSub, i, pageCount);
+                        PrintPage(newSet, listSub, sys_Query.sys_QueryDe_Print[row]);
                         if (afterSql != string.Empty)
                         {
-                            // Placeholders are replaced in afterSql itself, so from page 2 on the
-                            // tokens are already gone and every page reruns the statement built
-                            // from the first page's key. Quotes are doubled so the values fit in
+                            // Placeholders are replaced in a copy of afterSql, so every page fills
+                            // them with its own key. Quotes are doubled so the values fit in
                             // string literals.
-                            afterSql = afterSql.Replace("$Session.userID", EscapeSqlValue(userID));
-                            afterSql = afterSql.Replace("primaryKey", EscapeSqlValue(primaryValue));
-                            result_sub = api.ExecSQL(afterSql, DBNo);
+                            string pageSql = afterSql.Replace("$Session.userID", EscapeSqlValue(userID));
+                            pageSql = pageSql.Replace("primaryKey", EscapeSqlValue(primaryValue));
+                            result_sub = api.ExecSQL(pageSql, DBNo);
                             if (result_sub[0] != "0")
                             {
                                 // The failing key and the statement are added to the message so
                                 // the operator can see which record's print flag failed.
-                                result_sub[1] = "更新:" + primaryValue + "打印标志出错,请重试" + "\r\n" + result_sub[1] + "\r\n" + afterSql;
+                                result_sub[1] = "更新:" + primaryValue + "打印标志出错,请重试" + "\r\n" + result_sub[1] + "\r\n" + pageSql;
                                 return result_sub;
                             }
                         }
@@ -304,7 +305,7 @@ namespace WmsPrint
                     result_HeaderDe = result_Header;
                     headerDe = header;
                     listDe = list;
-                    if (TotalList.Count > 0)
+                    if (TotalList.Count > 0 && pageCount > 1)
                     {
                         // One row per page is kept free for the 合计 line when totals exist.
                         pageCount -= 1;
@@ -355,7 +356,7 @@ namespace WmsPrint
                                 PrintInfo.Clear();
                                 PrintInfo.Add("PrintCnt", Convert.ToDouble(printCnt));
                                 PrintInfo.Add("page", page);
-                                PrintInfo.Add("currPage", 0);
+                                PrintInfo.Add("currPage", i);
                                 // listSubDe is cleared on every row, so it never holds more than
                                 // the current row. The blank padding below fills up to pageCount
                                 // from that single entry.
@@ -455,6 +456,7 @@ namespace WmsPrint
                                 {
                                     newSet = CreateDataSet(tableName, list, listSub, i, pageCount);
                                 }
+                                PrintPage(newSet, listSub, sys_Query.sys_QueryDe_Print[row]);
                             }
                             catch (Exception ex)
                             {
@@ -485,10 +487,9 @@ namespace WmsPrint
                     primaryValue = getValueByName(header, result_Header, primaryKey, i);
                     Dictionary<string, string> tempDressing = getDictionaryByRow(list, result_Header, i);
                     listSub.Add(tempDressing);
-                    // This runs once per header row, so pageCount shrinks by one every iteration
-                    // while totals exist. With two header rows and PageCount 10, the second row
-                    // pages by 8.
-                    if (TotalList.Count > 0)
+                    // The totals row's slot is taken once, for the first header row, and only
+                    // while a page holds more than one row.
+                    if (TotalList.Count > 0 && i == 1 && pageCount > 1)
                     {
                         pageCount -= 1;
                     }
@@ -617,16 +618,16 @@ namespace WmsPrint
                             {
                                 newSet = CreateDataSet(tableName, list, listSub);
                             }
+                            PrintPage(newSet, listSub, sys_Query.sys_QueryDe_Print[row]);
                         }
                         catch (Exception ex)
                         {
                             return new string[] { "-1", "打印出错,请重试" + ex.Message };
                         }
                     }
-                    // TotalList is cleared after the first header row, so later header rows get no
-                    // totals row.
-                    TotalList.Clear();
                 }
+                // TotalList is cleared after every header row is printed.
+                TotalList.Clear();
                 String[] result = new string[2];
                 // The flag statement runs once, after all header rows, with the key of the last
                 // header row processed.
@@ -896,8 +897,7 @@ namespace WmsPrint
         }
         /// <summary>
         /// This strips the "Header.", "Body." and "&lt;table&gt;." prefixes and anything up to an
-        /// alias. Example: "t.qty AS q" becomes "q". The "AS" search is case-sensitive and matches
-        /// inside names too.
+        /// alias. Example: "t.qty AS q" becomes "q". The " AS " search is case-sensitive.
         /// </summary>
         public void ReplaceColumnName(List<GridHeader> header, string tableName)
         {
@@ -917,9 +917,9 @@ namespace WmsPrint
                 {
                     name = name.Substring(name.IndexOf(tableName + ".") + tableName.Length + 1);
                 }
-                if (name.IndexOf("AS") != -1)
+                if (name.IndexOf(" AS ") != -1)
                 {
-                    name = name.Substring(name.IndexOf("AS") + 3);
+                    name = name.Substring(name.IndexOf(" AS ") + 4);
                 }
                 header[i].Name = name;
             }
@@ -963,6 +963,16 @@ namespace WmsPrint
                 tmp.Add(header[i].Name, result_Header[index, i]);
             }
             return tmp;
+        }
+        /// <summary>
+        /// Prints one page built by DoPrint through Print, with the page's rows as header data.
+        /// </summary>
+        private void PrintPage(DataSet pageSet, List<Dictionary<string, string>> pageData, Sys_QueryDe_Print pagePrint)
+        {
+            dataSet = pageSet;
+            headerData = pageData;
+            print = pagePrint;
+            Print();
         }
         public void Print()
         {

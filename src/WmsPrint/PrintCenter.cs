@@ -72,22 +72,21 @@ namespace WmsPrint
                 // Only the result of the last copy is checked for each row.
                 for (int i = 1; i < sys_Query.sys_QueryDe_Print.Length; i++)
                 {
-                    // The totals lists are shared fields, so they are cleared for each template
-                    // row. RoundListNo is not cleared, and a second template row that adds the
-                    // same key would throw on Add.
-                    SubTotalList.Clear();
-                    TotalList.Clear();
-                    PrintInfo.Clear();
-
-                    // The requested copy count is taken once and printCnt is set to 1, so copies
-                    // come from this outer loop and not from repeating rows. Only the first
-                    // template row, and so on, runs printCnt_re times; later rows run once.
+                    // The requested copy count is taken for each template row and printCnt is set
+                    // to 1 meanwhile, so copies come from this loop and not from repeating rows.
                     int printCnt_re = printCnt;
                     printCnt = 1;
                     for (int k = 0; k < printCnt_re; k++)
                     {
+                        // The totals lists are shared fields that each pass adds its keys to, so
+                        // they are cleared for each copy.
+                        SubTotalList.Clear();
+                        TotalList.Clear();
+                        RoundListNo.Clear();
+                        PrintInfo.Clear();
                         Result = DoPrint(sys_Query, header, result_Header, headerDe, result_HeaderDe, DBNo, i);
                     }
+                    printCnt = printCnt_re;
                     if (Result[0] != "0")
                     {
                         return Result;
@@ -158,9 +157,8 @@ namespace WmsPrint
                             updatePrintDetail = updatePrintDetail.Substring(1);
                         }
 
-                        // The update targets the whole TableName string. When TableName lists
-                        // several tables, this text holds commas.
-                        updatePrintDetail = " update " + sys_Query.sys_Query.TableName
+                        // The update targets the main table, the first entry of TableName.
+                        updatePrintDetail = " update " + Split(sys_Query.sys_Query.TableName, ",", false)[0]
                                                  + " set " + updatePrintDetail + " where " + primaryKey + " in ('$primaryKeyValue$')";
                         AfterExec += ";" + updatePrintDetail;
                     }
@@ -193,8 +191,8 @@ namespace WmsPrint
                 if (sys_Query.sys_Query.QueryType == "0")
                 {
                     #region 查询器
-                    // Mode is decided by IsReport on template row 0 here, but by template row 1
-                    // further below. The two checks can disagree.
+                    // Row 0 is the status row, whose IsReport is never "1", so the headers are
+                    // built here for the report mode below as well.
                     if (sys_Query.sys_QueryDe_Print[0].IsReport != "1")
                     {
                         // headerOutDe is the same list object as headerOut, so the prefixed main
@@ -216,10 +214,10 @@ namespace WmsPrint
                             {
                                 if (sys_Query.sys_QueryDe[i].IsSubTotal == "1")
                                 {
-                                    // Query columns are offset by one: sys_QueryDe[i] maps to
-                                    // header column i-1. A duplicate column name throws on Add.
-                                    SubTotalList.Add(headerOutDe[i - 1].Name, 0);
-                                    TotalList.Add(headerOut[i - 1].Name, 0);
+                                    // sys_QueryDe[i] maps to header column i, as header 0 is the
+                                    // row id. A duplicate column name throws on Add.
+                                    SubTotalList.Add(headerOutDe[i].Name, 0);
+                                    TotalList.Add(headerOut[i].Name, 0);
                                 }
                             }
                         }
@@ -312,7 +310,7 @@ namespace WmsPrint
                 String subTotalKey = String.Empty;
                 if (sys_Query.sys_Query.QueryType == "0")
                 {
-                    if (sys_Query.sys_QueryDe_Print[1].IsReport == "1")
+                    if (sys_Query.sys_QueryDe_Print[row].IsReport == "1")
                     {
                         #region 单据模式查询器
                         PrintInfo.Clear();
@@ -322,16 +320,15 @@ namespace WmsPrint
 
                         List<Dictionary<String, String>> dataOut = new List<Dictionary<String, String>>();
                         // In report mode the page size is the whole result set, less 2 rows when
-                        // totals are configured. The page size from the print settings is ignored
-                        // on this path.
+                        // totals are configured and more than 2 rows remain. The page size from
+                        // the print settings is ignored on this path.
                         page = result_Header.GetLength(0) - 1;
-                        if (TotalList.Count > 0)
+                        if (TotalList.Count > 0 && page > 2)
                         {
                             page -= 2;
                         }
                         // The page count is found by ceiling division: 25 rows at 10 per page
-                        // gives 3 pages. page must not be zero, or the modulo throws. Here page
-                        // has been set from the result row count, minus 2 when totals exist.
+                        // gives 3 pages.
                         if (n_row % (page) == 0)
                         {
                             n = n_row / (page);
@@ -340,6 +337,7 @@ namespace WmsPrint
                         {
                             n = n_row / (page) + 1;
                         }
+                        PrintInfo["page"] = n;
 
                         string[] outResult = new string[2];
                         List<string> primaryData = new List<string>();
@@ -347,6 +345,7 @@ namespace WmsPrint
                         {
                             PrintInfo["currPage"] = i;
                             dataOut.Clear();
+                            primaryKeyValue = String.Empty;
                             for (int j = (i - 1) * (page) + 1; j <= i * (page); j++)
                             {
                                 if (j > result_Header.GetLength(0) - 1)
@@ -368,8 +367,8 @@ namespace WmsPrint
                                 if (!primaryData.Contains(primaryValue))
                                 {
                                     primaryData.Add(primaryValue);
-                                    // primaryKeyValue is never reset between pages, so each page's
-                                    // write-back covers the keys of every page printed so far. The
+                                    // primaryKeyValue starts empty on each page, so each page's
+                                    // write-back covers the keys first printed on it. The
                                     // primaryData check stops duplicates.
                                     primaryKeyValue += primaryValue + ",";
                                 }
@@ -379,12 +378,12 @@ namespace WmsPrint
                                 primaryKeyValue = primaryKeyValue.Remove(primaryKeyValue.Length - 1, 1);
                             }
 
-                            if (sys_Query.sys_QueryDe_Print[1].PrintCntRefer != string.Empty)
+                            if (sys_Query.sys_QueryDe_Print[row].PrintCntRefer != string.Empty)
                             {
                                 int n3 = 0;
                                 foreach (GridHeader gridHeader in header)
                                 {
-                                    if (gridHeader.Name.ToLower().EndsWith("." + sys_Query.sys_QueryDe_Print[1].PrintCntRefer.ToLower()))
+                                    if (gridHeader.Name.ToLower().EndsWith("." + sys_Query.sys_QueryDe_Print[row].PrintCntRefer.ToLower()))
                                     {
                                         // When PrintCntRefer matches a header, the extra print
                                         // count is read from the last column of row i, which is
@@ -400,23 +399,25 @@ namespace WmsPrint
                                 }
                             }
                             DataSet ds = CreateDataSet(tableMain, new List<GridHeader>(), new List<Dictionary<String, String>>(), headerOut, dataOut, i, page);
-                            Print(ds, null, null, fileName, dataOut, sys_Query.sys_QueryDe_Print[1]);
+                            Print(ds, null, null, fileName, dataOut, sys_Query.sys_QueryDe_Print[row]);
                             // The primary key list was built comma-joined. Each comma becomes
                             // "','" so the list fills the "in ('$primaryKeyValue$')" clause, for
                             // example a,b becomes 'a','b'. The list is escaped before the commas
                             // are swapped.
-                            AfterExec = AfterExec.Replace("$primaryKeyValue$", EscapeSql(primaryKeyValue).Replace(",", "','"));
-                            AfterExec = AfterExec.Replace("#printCnt_Add", Convert.ToString(printCnt_Add));
-                            if (AfterExec != string.Empty)
+                            // The placeholders are filled in a copy, so every page fills them
+                            // with its own keys.
+                            String pageExec = AfterExec.Replace("$primaryKeyValue$", EscapeSql(primaryKeyValue).Replace(",", "','"));
+                            pageExec = pageExec.Replace("#printCnt_Add", Convert.ToString(printCnt_Add));
+                            if (pageExec != string.Empty)
                             {
-                                AfterExec = AfterExec.Replace("$Session.userID", EscapeSql(userID));
+                                pageExec = pageExec.Replace("$Session.userID", EscapeSql(userID));
                                 // This replaces every occurrence of the text "primaryKey" in
                                 // AfterExec, including inside longer identifiers.
-                                AfterExec = AfterExec.Replace("primaryKey", EscapeSql(primaryKeyValue));
-                                outResult = api.ExecSQL(AfterExec,DBNo);
+                                pageExec = pageExec.Replace("primaryKey", EscapeSql(primaryKeyValue));
+                                outResult = api.ExecSQL(pageExec,DBNo);
                                 if (outResult[0] != "0")
                                 {
-                                    outResult[1] = "更新:" + primaryKeyValue + "打印标志出错,请重试\r\n" + outResult[1] + "\r\n" + AfterExec;
+                                    outResult[1] = "更新:" + primaryKeyValue + "打印标志出错,请重试\r\n" + outResult[1] + "\r\n" + pageExec;
                                     return outResult;
                                 }
                             }
@@ -432,8 +433,9 @@ namespace WmsPrint
                         result_HeaderDe = result_Header;
                         headerDe = header;
                         headerOutDe = headerOut;
-                        // One row per page is kept for the total row when totals exist.
-                        if (TotalList.Count > 0)
+                        // One row per page is kept for the total row when totals exist and the
+                        // page holds more than one row.
+                        if (TotalList.Count > 0 && page > 1)
                         {
                             page--;
                         }
@@ -480,12 +482,11 @@ namespace WmsPrint
                                 headerData = getDictionaryByRow(headerOut, result_Header, j + 1);
                                 primaryKeyValue = getValueByName(header, result_Header, primaryKey, j + 1);
                                 dataOut.Add(headerData);
-                                // PrintInfo is rebuilt for every row, which resets currPage to 0.
-                                // By the time the data set is built, currPage reads 0, not i.
+                                // PrintInfo is rebuilt for every row, with the current page i.
                                 PrintInfo.Clear();
                                 PrintInfo.Add("PrintCnt", Convert.ToDouble(printCnt_Value));
                                 PrintInfo.Add("page", n);
-                                PrintInfo.Add("currPage", 0);
+                                PrintInfo.Add("currPage", i);
                                 dataOutDe.Clear();
                                 Dictionary<String, String> item = getDictionaryByRow(headerOutDe, result_HeaderDe, j + 1);
                                 dataOutDe.Add(item);
@@ -608,13 +609,12 @@ namespace WmsPrint
                         List<Dictionary<String, String>> dataOutZs = new List<Dictionary<String, String>>();
                         List<Dictionary<String, String>> dataOutFs = new List<Dictionary<String, String>>();
                         List<Dictionary<String, String>> dataOutDe = new List<Dictionary<String, String>>();
-                        primaryKeyValue = getValueByName(header, result_Header, primaryKey, j);
+                        primaryKeyValue += (j > 1 ? "," : "") + getValueByName(header, result_Header, primaryKey, j);
                         Dictionary<String, String> headerData = getDictionaryByRow(headerOut, result_Header, j);
                         dataOut.Add(headerData);
-                        // page is lowered inside the per-document loop, so it shrinks by one for
-                        // every main row printed. From the first document on, the total row's slot
-                        // is subtracted again and again. A 0 here would throw at the modulo.
-                        if (TotalList.Count > 0)
+                        // The total row's slot is taken from the page once, for the first document,
+                        // and only while the page holds more than one row.
+                        if (TotalList.Count > 0 && j == 1 && page > 1)
                         {
                             page--;
                         }
@@ -801,15 +801,16 @@ namespace WmsPrint
                             }
                             Print(dataSet, dataSetZs, dataSetFs, fileName, dataOut, sys_Query.sys_QueryDe_Print[row]);
                         }
-                        TotalList.Clear();
                     }
+                    // The totals are cleared after every document is printed.
+                    TotalList.Clear();
                     #endregion
                     String[] outResult = new string[2];
                     //打印之后，回写
                     if(AfterExec != string.Empty)
                     {                            
-                        // Write-back in detail mode runs once after all documents, using only the
-                        // key of the last main row processed.
+                        // Write-back in detail mode runs once after all documents, with the keys
+                        // of every main row printed.
                         AfterExec = AfterExec.Replace("$primaryKeyValue$", EscapeSql(primaryKeyValue).Replace(",", "','"));
                         AfterExec = AfterExec.Replace("#printCnt_Add", Convert.ToString(printCnt_Add));
                         AfterExec = AfterExec.Replace("$Session.userID", EscapeSql(userID));
@@ -918,10 +919,9 @@ namespace WmsPrint
             SaveFileDialog saveFileDialog = new SaveFileDialog();            
             saveFileDialog.Filter = "打印模板|*.frx";
             saveFileDialog.FileName = sys_Query.sys_Query.MenuName + ".frx";
-            saveFileDialog.ShowDialog();
-            // A cancelled dialog keeps the suggested file name, so this check does not stop a
-            // write after cancel.
-            if (saveFileDialog.FileName != string.Empty)
+            DialogResult saveResult = saveFileDialog.ShowDialog();
+            // A cancelled dialog keeps the suggested file name, so the dialog's result decides.
+            if (saveResult == DialogResult.OK && saveFileDialog.FileName != string.Empty)
             {
                 StreamWriter stream = new StreamWriter(saveFileDialog.FileName, false, System.Text.Encoding.UTF8);
                 stream.Write(frxTemplate);
@@ -1369,8 +1369,7 @@ namespace WmsPrint
             {
                 String name = header[i].Name;
                 // Prefixes are stripped in a fixed order: "Header.", "Body.", "<table>.", then
-                // anything up to "AS" plus three characters. The search is case-sensitive and
-                // matches "AS" anywhere in the name.
+                // anything up to an alias's " AS ". The search is case-sensitive.
                 if (name.IndexOf("Header.") != -1)
                 {
                     name = name.Substring(name.IndexOf("Header.") + 7);
@@ -1385,9 +1384,9 @@ namespace WmsPrint
                 {
                     name = name.Substring(name.IndexOf(tableName + ".") + tableName.Length + 1);
                 }
-                if (name.IndexOf("AS") != -1)
+                if (name.IndexOf(" AS ") != -1)
                 {
-                    name = name.Substring(name.IndexOf("AS") + 3);
+                    name = name.Substring(name.IndexOf(" AS ") + 4);
                 }
                 header[i].Name = name;
             }
