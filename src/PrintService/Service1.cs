@@ -14,7 +14,7 @@ namespace printserver
     {
         /// <summary>
         /// Interval is left at the Timer default of 100 ms, and Elapsed runs on the thread pool, so
-        /// a pass that starts while another still prints does nothing.
+        /// a pass that starts while another still prints only logs its time.
         /// </summary>
         private System.Timers.Timer timeDelay;
         private int working;
